@@ -1,0 +1,54 @@
+#region Using
+
+
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.AdditionalElement;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Constants;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Noggings;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Openings;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
+using JaldaTor.Revit.FramingExtensions4D.Properties;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.Common;
+using Autodesk.Revit.UI;
+using JaldaTor.Revit.FramingExtensions4D.Forms;
+
+using JaldaTor.Revit.FramingExtensions4D.Common.ExternalDataAccess;
+using JaldaTor.Revit.FramingExtensions4D.Exceptions;
+
+using System.Windows;
+
+using System.ComponentModel.DataAnnotations;
+
+using JaldaTor.Revit.FramingExtensions4D.Common;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.AdditionalElement.Virtual;
+using JaldaTor.Common.Extensions;
+
+#endregion
+
+namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel
+{
+    /// <summary>
+    /// Builds the settings view model for one additional horizontal nogging block, fed from a wall
+    /// frame's configuration, type filter and formula option.
+    /// </summary>
+    public static class HorizontalAdditonalNoggingVmFactory
+    {
+        public static NoggingBlockVm CreateStandard(AdditionalElementCreateData settings, TotalFrame frame, CommonControls.Filtering.Implementations.Persistance.TypesFilter typesFilter, bool extendEndsEnabled,
+            Autodesk.Revit.DB.Document doc, FormShowReason formShowReason, Prism.Events.IEventAggregator eventAggregator)
+        {
+            // Passed unchanged to the block; this factory always sets it to false.
+            bool flag = false;
+            // The frame's configuration type is passed twice, once to the block and once to its
+            // HorAdditionalElementVM, so both must agree. The element-belongs value comes from
+            // GetNonExistingElementBelongs because the block is not yet an existing element; the
+            // two leading nulls and the NoggingVm null mean no parent nogging is linked.
+            NoggingBlockVm result = new NoggingBlockVm(null, null, settings.NoggingSettings.Block, extendEndsEnabled, StudType.Nogging, TotalFrameExtensionMethods.GetConfigurationType(frame), flag,
+                typesFilter, doc, TypeOfNogging.HorizontalAdditional, eventAggregator, KingSimpleAndCustomVm.GetNonExistingElementBelongs(), (NoggingVm)null, new HorAdditionalElementVM(settings, typesFilter, frame.CommonWallFrameInfo.ToolsSettings.EnableFormulasForWoodElements, TotalFrameExtensionMethods.GetConfigurationType(frame), frame)
+            {
+                showReason = formShowReason
+            }, null);
+            return result;
+        }
+
+    }
+}

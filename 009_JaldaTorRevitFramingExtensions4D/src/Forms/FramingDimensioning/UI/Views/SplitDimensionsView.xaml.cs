@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    public partial class SplitDimensionsView : UserControl
+    {
+        /// <summary>
+        /// Only loads the XAML; this control has no code-behind logic.
+        /// </summary>
+        public SplitDimensionsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using JaldaTor.Wpf.Extensions.Extenders;
+
+namespace JaldaTor.Revit.ReinforcementTools.Forms.AdditionalReinforcement
+{
+    public partial class AdditionalStirrupItemInConfigView : UserControl
+    {
+        /// <summary>
+        /// Layout is an empty grid, with no controls of its own.
+        /// </summary>
+        public AdditionalStirrupItemInConfigView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using JaldaTor.CommonControls.UI.TreeConfiguration;
+using JaldaTor.Revit.ReinforcementTools.RebarHost.View;
+using System;
+using System.Windows;
+
+/// <summary>
+/// Class contains tree editor templates set;
+/// </summary>
+public static class TreeConfigWindowHelperRebar
+{
+    /// <summary>
+    /// Merges the wall tab templates into the window's resources so its tabs can resolve their data
+    /// templates. Each call adds another merged dictionary, so calling it twice on one window loads
+    /// the templates twice.
+    /// </summary>
+    public static void SetWallTemplateDictionaries(TreeConfigMainWindow window)
+    {
+        ResourceDictionary ModificatorResDictionary;
+
+        // The pack URI points into this assembly's component resources, so the XAML must be built
+        // into it as a Resource at this path.
+        ModificatorResDictionary = new ResourceDictionary()
+        { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Wall\\WallReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+
+
+    }
+
+    /// <summary>
+    /// Same pattern for beam tabs; only the XAML path differs.
+    /// </summary>
+    public static void SetBeamTemplateDictionaries(TreeConfigMainWindow window)
+    {
+        ResourceDictionary ModificatorResDictionary;
+
+        ModificatorResDictionary = new ResourceDictionary()
+        { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Beam\\BeamReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+
+    }
+
+    /// <summary>
+    /// Same pattern for column tabs.
+    /// </summary>
+    public static void SetColumnTemplateDictionaries(TreeConfigMainWindow window)
+    {
+        ResourceDictionary ModificatorResDictionary;
+
+        ModificatorResDictionary = new ResourceDictionary()
+        { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Column\\ColumnReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+
+
+    }
+
+    /// <summary>
+    /// Same pattern for the additional reinforcement tabs.
+    /// </summary>
+    public static void SetAdditionalTemplateDictionaries(TreeConfigMainWindow window)
+    {
+        ResourceDictionary ModificatorResDictionary;
+
+        ModificatorResDictionary = new ResourceDictionary()
+        { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Additional\\AdditionalReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+
+
+    }
+}
