@@ -3,7 +3,6 @@ using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
-using JaldaTor.GlobalConstants;
 
 namespace JaldaTor.ElementExtentions.StorageClasses
 {

@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB.Mechanical;
-using JaldaTor.GlobalConstants;
-using JaldaTor.Common;
-using JaldaTor.Revit.UnitUtilities;
 using JaldaTor.Utilities;
 using JaldaTor.ElementUtils;
-using JaldaTor.MepUtils;
 using JaldaTor.ElementExtentions;
 
 namespace JaldaTor.Revit.Extentions.VB {

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace JaldaTor.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
+
+/// <summary>Vectors are equal when they are parallel, in the same or the opposite sense.</summary>
+public class ParallelVectorEqualityComparer : IEqualityComparer<XYZ>
+{
+    private const double Tolerance = 1e-6;
+
+    public bool Equals(XYZ vector1, XYZ vector2)
+    {
+        if (vector1 == null || vector2 == null)
+            return vector1 == vector2;
+        return vector1.Normalize().CrossProduct(vector2.Normalize()).GetLength() < Tolerance;
+    }
+
+    public int GetHashCode(XYZ vector)
+    {
+        // Both senses of a direction hash alike: the unit vector is turned so that its first
+        // non-zero coordinate is positive.
+        var unit = vector.Normalize();
+        var first = Math.Abs(unit.X) > Tolerance ? unit.X : Math.Abs(unit.Y) > Tolerance ? unit.Y : unit.Z;
+        if (first < 0)
+            unit = unit.Negate();
+        return (Math.Round(unit.X, 4) + 0.0, Math.Round(unit.Y, 4) + 0.0, Math.Round(unit.Z, 4) + 0.0).GetHashCode();
+    }
+}

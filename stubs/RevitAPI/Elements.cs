@@ -1,0 +1,138 @@
+// Stand-in for the Revit API (Autodesk.Revit.DB elements): plain in-memory objects that the tests
+// and the example create in place of a Revit document.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Autodesk.Revit.DB
+{
+    public class ElementId : IEquatable<ElementId>
+    {
+        public static readonly ElementId InvalidElementId = new ElementId(-1);
+
+        public ElementId(int id) { IntegerValue = id; }
+
+        public int IntegerValue { get; }
+
+        public bool Equals(ElementId other) => other is not null && other.IntegerValue == IntegerValue;
+        public override bool Equals(object obj) => Equals(obj as ElementId);
+        public override int GetHashCode() => IntegerValue;
+        public override string ToString() => IntegerValue.ToString();
+        public static bool operator ==(ElementId a, ElementId b) => a is null ? b is null : a.Equals(b);
+        public static bool operator !=(ElementId a, ElementId b) => !(a == b);
+    }
+
+    /// <summary>The elements of one model, kept in memory.</summary>
+    public class Document
+    {
+        readonly List<Element> _elements = new List<Element>();
+        int _nextId = 1000;
+
+        public string Title { get; set; } = "Project";
+        public IList<Element> Elements => _elements;
+
+        internal void Register(Element element)
+        {
+            element.Id = new ElementId(_nextId++);
+            _elements.Add(element);
+        }
+
+        public Element GetElement(ElementId id) => _elements.FirstOrDefault(e => e.Id == id);
+        public Element GetElement(string uniqueId) => _elements.FirstOrDefault(e => e.UniqueId == uniqueId);
+    }
+
+    public class Element
+    {
+        static int _looseId = 1;
+
+        public Element(Document document)
+        {
+            Document = document;
+            UniqueId = Guid.NewGuid().ToString();
+            if (document != null) document.Register(this);
+            else Id = new ElementId(_looseId++);
+        }
+
+        public ElementId Id { get; internal set; }
+        public string UniqueId { get; }
+        public Document Document { get; }
+        public virtual string Name { get; set; } = "";
+    }
+
+    public class ElementType : Element
+    {
+        public ElementType(Document document) : base(document) { }
+    }
+
+    public class FamilySymbol : ElementType
+    {
+        public FamilySymbol(Document document) : base(document) { }
+    }
+
+    public class Dimension : Element
+    {
+        public Dimension(Document document) : base(document) { }
+    }
+
+    public class IndependentTag : Element
+    {
+        public IndependentTag(Document document) : base(document) { }
+    }
+
+    public class Reference
+    {
+        public Reference(Element element) { ElementId = element.Id; }
+
+        public ElementId ElementId { get; }
+    }
+
+    public class ReferenceArray : IEnumerable<Reference>
+    {
+        readonly List<Reference> _items = new List<Reference>();
+
+        public int Size => _items.Count;
+        public bool IsEmpty => _items.Count == 0;
+        public Reference get_Item(int index) => _items[index];
+        public void Append(Reference reference) => _items.Add(reference);
+        public IEnumerator<Reference> GetEnumerator() => _items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+namespace Autodesk.Revit.DB.Structure
+{
+    public enum StructuralType
+    {
+        NonStructural,
+        Beam,
+        Brace,
+        Column,
+        Footing,
+        UnknownFraming
+    }
+}
+
+namespace Autodesk.Revit.DB.Mechanical
+{
+    public class Duct : Element
+    {
+        public Duct(Document document) : base(document) { }
+    }
+}
+
+namespace Autodesk.Revit.DB.Electrical
+{
+    public class Wire : Element
+    {
+        public Wire(Document document) : base(document) { }
+    }
+}
+
+namespace Autodesk.Revit.DB.Plumbing
+{
+    public class Pipe : Element
+    {
+        public Pipe(Document document) : base(document) { }
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for Revit's TaskDialog: there is no Revit window here, so the dialog is written to the
+// console, where the example and the tests read it.
+using System;
+
+namespace Autodesk.Revit.UI
+{
+    public enum TaskDialogResult
+    {
+        None,
+        Ok,
+        Cancel,
+        Close
+    }
+
+    public class TaskDialog
+    {
+        public static TaskDialogResult Show(string title, string mainInstruction)
+        {
+            Console.WriteLine("[TaskDialog] " + title + ": " + mainInstruction);
+            return TaskDialogResult.Close;
+        }
+    }
+}
