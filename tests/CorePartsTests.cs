@@ -20,6 +20,7 @@ using JaldaTor.Revit.SmartDetails.Extensions;
 using JaldaTor.SmartBrowser.Mui;
 using JaldaTor.SplitExtentions.HelperClasses;
 using JaldaTor.Utilities.GenericUtils;
+using JaldaTor.Wpf.Styles;
 using Xunit;
 
 namespace JaldaTor.Tests
@@ -213,6 +214,16 @@ namespace JaldaTor.Tests
             Localization.Language = "en";
             Assert.Equal("<Label text>", new LocalizedAttributeSplitExtensions("testLabel", "x", "<", ">").Description);
             Assert.Equal("default", new LocalizedAttributeSplitExtensions("missingKey", "default").Description);
+        }
+
+        [Fact]
+        public void Job021A_AvailableThemeResources()
+        {
+            var themes = new AvailableThemeResources();
+            Assert.IsType<CommonTheme>(themes.CommonResources);
+            Assert.Equal(new List<ThemeType> { ThemeType.Light, ThemeType.Dark }, themes.ThemesResources.Keys.ToList());
+            Assert.IsType<LightTheme>(themes.ThemesResources[ThemeType.Light]);
+            Assert.IsType<DarkTheme>(themes.ThemesResources[ThemeType.Dark]);
         }
     }
 }

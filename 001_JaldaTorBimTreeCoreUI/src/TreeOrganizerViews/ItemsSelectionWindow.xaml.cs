@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JaldaTor.Common.Settings;
 using JaldaTor.Common.UI;
 using JaldaTor.Wpf.Extensions.Base;
 using JaldaTor.Wpf.Preload;
@@ -28,6 +27,7 @@ namespace JaldaTor.BimTreeCore.UI.TreeOrganizerViews
 		{
 			WindowStateSettingsHelper.SetFormLocationByMouse(this);
 			((ViewModelBase) DataContext).ViewLoaded();
+			((ViewModelBase) DataContext).Close += CloseView;
 
 			// Unsubscribed so placement and ViewLoaded run only once, even if Loaded fires again.
 			Loaded -= MainView_Loaded;

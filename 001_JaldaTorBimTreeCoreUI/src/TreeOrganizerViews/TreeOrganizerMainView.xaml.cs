@@ -22,6 +22,7 @@ namespace JaldaTor.BimTreeCore.UI.TreeOrganizerViews
 		{
 			WindowStateSettingsHelper.SetFormLocationByMouse(this);
 			((ViewModelBase)DataContext).ViewLoaded();
+			((ViewModelBase)DataContext).Close += CloseView;
 
 			// One-shot handler: Loaded can fire again, but placement must not repeat.
 			Loaded -= MainView_Loaded;

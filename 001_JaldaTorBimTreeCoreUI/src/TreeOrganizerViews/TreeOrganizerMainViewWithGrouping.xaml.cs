@@ -25,6 +25,7 @@ namespace JaldaTor.BimTreeCore.UI.TreeOrganizerViews
 		{
 			WindowStateSettingsHelper.SetFormLocationByMouse(this);
 			((ViewModelBase) DataContext).ViewLoaded();
+			((ViewModelBase) DataContext).Close += CloseView;
 
 			// Removed after the first run so the window is placed only once.
 			Loaded -= MainView_Loaded;

@@ -1,0 +1,13 @@
+namespace JaldaTor.DataAnalytics
+{
+    /// <summary>One usage event; nothing here sends it anywhere.</summary>
+    public class TelemetryEvent
+    {
+        public string Name { get; private set; }
+        public string Category { get; private set; }
+        public int Value { get; private set; }
+
+        public static TelemetryEvent Create(string name, string category, int value) =>
+            new TelemetryEvent { Name = name, Category = category, Value = value };
+    }
+}

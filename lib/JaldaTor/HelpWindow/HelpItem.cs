@@ -1,0 +1,7 @@
+namespace JaldaTor.HelpWindow.ToolTipModlessWindow
+{
+    /// <summary>One entry of the modeless help tool tip.</summary>
+    public class HelpItem
+    {
+    }
+}

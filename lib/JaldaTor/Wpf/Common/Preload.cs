@@ -1,0 +1,7 @@
+namespace JaldaTor.Wpf.Common
+{
+    /// <summary>Created by the preloader so that this library is loaded before any view.</summary>
+    public class Preload
+    {
+    }
+}
