@@ -19,5 +19,8 @@ namespace JaldaTor.Geometry
             return CurveUtils.GetEndPoint(line1, 0).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 0))
                    && CurveUtils.GetEndPoint(line1, 1).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 1));
         }
+
+        /// <summary>True when the point lies on the line, within its ends for a bound line.</summary>
+        public static bool IsPointInLine(Line line, XYZ point) => line.Distance(point) < 1e-6;
     }
 }

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB.Mechanical;
+using JaldaTor.Common;
 using JaldaTor.Utilities;
 using JaldaTor.ElementUtils;
 using JaldaTor.ElementExtentions;

@@ -58,6 +58,7 @@ namespace Autodesk.Revit.DB
         public string UniqueId { get; }
         public Document Document { get; }
         public virtual string Name { get; set; } = "";
+        public Location Location { get; set; }
     }
 
     public class ElementType : Element
@@ -134,5 +135,26 @@ namespace Autodesk.Revit.DB.Plumbing
     public class Pipe : Element
     {
         public Pipe(Document document) : base(document) { }
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    public class Location
+    {
+    }
+
+    public class LocationCurve : Location
+    {
+        public LocationCurve(Curve curve) { Curve = curve; }
+
+        public Curve Curve { get; set; }
+    }
+
+    public class LocationPoint : Location
+    {
+        public LocationPoint(XYZ point) { Point = point; }
+
+        public XYZ Point { get; set; }
     }
 }
