@@ -1,6 +1,15 @@
 using System;
+using System.Linq;
+using Ac.Products.Framing.Framing_Dimensioning;
+using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Selection;
 using JaldaTor.Revit.Extentions.Forms;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses;
+using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.Details.AdditionalDetails;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups.Modify;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
 
 namespace JaldaTor.Example
 {
@@ -10,6 +19,53 @@ namespace JaldaTor.Example
         public static void Main()
         {
             FailurePreprocessing();
+            AdditionalDetailsEvent();
+            BraceGroupPick();
+        }
+
+        // 009-I: Revit raises the external event and calls its handler with the UIApplication.
+        static void AdditionalDetailsEvent()
+        {
+            Console.WriteLine("009-I AdditionalDetailsServiceSelectAndInsertEventHandler");
+            var doc = new Document();
+            var beam = new Element(doc) { Name = "Beam", Location = new LocationCurve(Line.CreateBound(XYZ.Zero, new XYZ(4, 0, 0))) };
+            var uiDocument = new UIDocument(doc);
+            uiDocument.Selection.SetElementIds(new[] { beam.Id });
+            var app = new UIApplication(new Application()) { ActiveUIDocument = uiDocument };
+            using var form = new DetailsOnVerticalFace(uiDocument, new FamilySymbol(doc) { Name = "Detail" });
+            var handler = new AdditionalDetailsServiceSelectAndInsertEventHandler(form);
+            handler.Execute(app);
+            foreach (var detail in doc.Elements.OfType<FamilyInstance>())
+                Console.WriteLine("  " + handler.GetName() + " inserted " + detail.Symbol.Name + " on " + detail.Host.Name + " at " + ((LocationPoint)detail.Location).Point);
+        }
+
+        class StudFilter : ISelectionFilter
+        {
+            public bool AllowElement(Element elem) => elem is FamilyInstance;
+            public bool AllowReference(Reference reference, XYZ position) => true;
+        }
+
+        // 009-J: during a pick Revit asks the selection filter about each element under the cursor.
+        static void BraceGroupPick()
+        {
+            Console.WriteLine("009-J BraceGroupElementSelectionFilter");
+            var doc = new Document();
+            var wall = new Element(doc) { Name = "Wall" };
+            var frame = new TotalFrame { HostUniqueId = wall.UniqueId, CommonWallFrameInfo = new CommonWallFrameInfo() };
+            var group = new BracingGroup { Name = "Brace 1" };
+            for (var i = 0; i < 3; i++)
+            {
+                var line = Line.CreateBound(new XYZ(i, 0, 0), new XYZ(i, 0, 3));
+                var stud = new FamilyInstance(doc, null, wall) { Name = "Stud " + (i + 1), Location = new LocationCurve(line) };
+                frame.Members.Add(new FrameMember(stud, "segment " + i, StudType.VerticalStud, line));
+                if (i != 1)
+                    group.Segments.Add(new BracingGroupSegment { BeamUniqueId = stud.UniqueId });
+            }
+            frame.BracingGroups.Add(group);
+            frame.Save(doc);
+            var filter = new BraceGroupElementSelectionFilter(new StudFilter());
+            foreach (var element in doc.Elements)
+                Console.WriteLine("  " + element.Name + ": " + (filter.AllowElement(element) ? "allowed" : "refused"));
         }
 
         // 006-D: Revit hands the failures of a transaction to the preprocessor.

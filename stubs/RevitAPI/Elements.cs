@@ -3,7 +3,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using Autodesk.Revit.DB.ExtensibleStorage;
 
 namespace Autodesk.Revit.DB
 {
@@ -40,6 +42,8 @@ namespace Autodesk.Revit.DB
 
         public Element GetElement(ElementId id) => _elements.FirstOrDefault(e => e.Id == id);
         public Element GetElement(string uniqueId) => _elements.FirstOrDefault(e => e.UniqueId == uniqueId);
+        public Element GetElement(Reference reference) => GetElement(reference.ElementId);
+        public Creation.Document Create => new Creation.Document(this);
     }
 
     public class Element
@@ -59,11 +63,76 @@ namespace Autodesk.Revit.DB
         public Document Document { get; }
         public virtual string Name { get; set; } = "";
         public Location Location { get; set; }
+        public bool IsValidObject => Document == null || Document.Elements.Contains(this);
+
+        readonly Dictionary<Guid, Entity> _entities = new Dictionary<Guid, Entity>();
+
+        /// <summary>The data stored on the element under the schema; an invalid entity when there is none.</summary>
+        public Entity GetEntity(Schema schema) =>
+            _entities.TryGetValue(schema.GUID, out var entity) ? entity.Copy() : new Entity();
+
+        public void SetEntity(Entity entity) => _entities[entity.Schema.GUID] = entity.Copy();
     }
 
     public class ElementType : Element
     {
         public ElementType(Document document) : base(document) { }
+
+        /// <summary>Revit renders a preview of the type; the stand-in has no renderer and gives a blank image.</summary>
+        public Bitmap GetPreviewImage(Size size) => new Bitmap(size.Width, size.Height);
+    }
+
+    public class HostObjAttributes : ElementType
+    {
+        public HostObjAttributes(Document document) : base(document) { }
+    }
+
+    public enum WallKind
+    {
+        Unknown = -1,
+        Basic = 0,
+        Curtain = 1,
+        Stacked = 2
+    }
+
+    public class WallType : HostObjAttributes
+    {
+        public WallType(Document document) : base(document) { }
+
+        public WallKind Kind { get; set; } = WallKind.Basic;
+    }
+
+    public class FamilyInstance : Element
+    {
+        public FamilyInstance(Document document, FamilySymbol symbol, Element host = null) : base(document)
+        {
+            Symbol = symbol;
+            Host = host;
+        }
+
+        public FamilySymbol Symbol { get; }
+        public Element Host { get; }
+    }
+
+    /// <summary>A view; as in Revit, its name must be unique among the views of its document.</summary>
+    public class View : Element
+    {
+        string _name = "";
+
+        public View(Document document) : base(document) { }
+
+        public override string Name
+        {
+            get => _name;
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                    throw new ArgumentException("The name must not be empty.");
+                if (Document != null && Document.Elements.OfType<View>().Any(v => v != this && v.Name == value))
+                    throw new ArgumentException("The name \"" + value + "\" is already in use.");
+                _name = value;
+            }
+        }
     }
 
     public class FamilySymbol : ElementType
@@ -103,6 +172,15 @@ namespace Autodesk.Revit.DB
 
 namespace Autodesk.Revit.DB.Structure
 {
+    public enum StructuralMaterialType
+    {
+        Undefined,
+        Steel,
+        Concrete,
+        Wood,
+        Other
+    }
+
     public enum StructuralType
     {
         NonStructural,
@@ -156,5 +234,22 @@ namespace Autodesk.Revit.DB
         public LocationPoint(XYZ point) { Point = point; }
 
         public XYZ Point { get; set; }
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    using Autodesk.Revit.DB;
+    using Autodesk.Revit.DB.Structure;
+
+    /// <summary>Creates elements in a document.</summary>
+    public class Document
+    {
+        readonly DB.Document _document;
+
+        internal Document(DB.Document document) { _document = document; }
+
+        public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, Element host, StructuralType structuralType) =>
+            new FamilyInstance(_document, symbol, host) { Location = new LocationPoint(location) };
     }
 }

@@ -17,9 +17,9 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
                 case MarkingLayerType.VerticalNailers_Nr1:
                     // The English text is passed as the fallback for when the key has no localized
                     // entry, so renaming the key silently falls back to English.
-                    return FramingLocalizationUtils.GetString("globalCaptionCncVerticalNailers_Nr1", "Vertical Nailers");
+                    return LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncVerticalNailers_Nr1", "Vertical Nailers");
                 case MarkingLayerType.HorizontalNailers_Nr2:
-                    return FramingLocalizationUtils.GetString("globalCaptionCncHorizontalNailers_Nr2", "Horizontal Nailers");
+                    return LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncHorizontalNailers_Nr2", "Horizontal Nailers");
                 default:
                     // Unknown types get a fixed placeholder rather than an exception, so captions
                     // never come back null.

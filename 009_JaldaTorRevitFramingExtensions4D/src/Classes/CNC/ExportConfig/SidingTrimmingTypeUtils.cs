@@ -9,28 +9,28 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
                 case SidingTrimmingType.OpeningTopEdge_Nr1:
                 // Each caption is looked up by resource key, with the English text passed as the
                 // fallback.
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncOpeningTopEdge_Nr1", "Opening Top Edge");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncOpeningTopEdge_Nr1", "Opening Top Edge");
                     
                 case SidingTrimmingType.OpeningSideEdgesLeft_Nr2:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncOpeningSideEdgeLeft_Nr2", "Opening Left Edge");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncOpeningSideEdgeLeft_Nr2", "Opening Left Edge");
                     
                 case SidingTrimmingType.OpeningSideEdgesRight_Nr2:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncOpeningSideEdgeRight_Nr2", "Opening Right Edge");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncOpeningSideEdgeRight_Nr2", "Opening Right Edge");
                 
                 case SidingTrimmingType.OpeningBottomEdge_Nr3:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncOpeningBottomEdge_Nr3", "Opening Bottom Edge");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncOpeningBottomEdge_Nr3", "Opening Bottom Edge");
                     
                 case SidingTrimmingType.VerticalPanelTopEnd_Nr4:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncVerticalPanelTopEnd_Nr4", "Vertical Panel Top End");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncVerticalPanelTopEnd_Nr4", "Vertical Panel Top End");
                     
                 case SidingTrimmingType.VerticalPanelBottomEnd_Nr5:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncVerticalPanelBottomEnd_Nr5", "Vertical Panel Bottom End");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncVerticalPanelBottomEnd_Nr5", "Vertical Panel Bottom End");
                     
                 case SidingTrimmingType.HorizontalPanelLeftEnd:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncHorizontalPanelLeftEnd", "Horizontal Panel Left End");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncHorizontalPanelLeftEnd", "Horizontal Panel Left End");
                     
                 case SidingTrimmingType.HorizontalPanelRightEnd:
-                return Utils.FramingLocalizationUtils.GetString("globalCaptionCncHorizontalPanelRightEnd", "Horizontal Panel Right End");
+                return Utils.LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionCncHorizontalPanelRightEnd", "Horizontal Panel Right End");
 
                 // Any value without a case, such as one added to the enum later, shows this fixed
                 // untranslated text instead of throwing.

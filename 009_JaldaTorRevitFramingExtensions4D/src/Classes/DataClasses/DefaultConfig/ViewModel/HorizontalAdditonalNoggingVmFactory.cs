@@ -2,26 +2,18 @@
 
 
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.AdditionalElement;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Constants;
-using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Noggings;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Openings;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
-using JaldaTor.Revit.FramingExtensions4D.Properties;
-using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.Common;
 using Autodesk.Revit.UI;
 using JaldaTor.Revit.FramingExtensions4D.Forms;
 
-using JaldaTor.Revit.FramingExtensions4D.Common.ExternalDataAccess;
-using JaldaTor.Revit.FramingExtensions4D.Exceptions;
 
 using System.Windows;
 
 using System.ComponentModel.DataAnnotations;
 
-using JaldaTor.Revit.FramingExtensions4D.Common;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.AdditionalElement.Virtual;
-using JaldaTor.Common.Extensions;
 
 #endregion
 

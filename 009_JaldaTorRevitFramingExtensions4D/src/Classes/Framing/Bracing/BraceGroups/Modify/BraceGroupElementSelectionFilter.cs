@@ -1,5 +1,4 @@
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Selection;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Services.Search;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI.Selection;
