@@ -10,6 +10,7 @@ using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.Details.AdditionalDetails;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups.Modify;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
+using JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.SelectionFilters;
 
 namespace JaldaTor.Example
 {
@@ -21,6 +22,20 @@ namespace JaldaTor.Example
             FailurePreprocessing();
             AdditionalDetailsEvent();
             BraceGroupPick();
+            SmartDetailHostPick();
+        }
+
+        // 009-W: during a pick Revit asks AvailableHostsFilter about each element.
+        static void SmartDetailHostPick()
+        {
+            Console.WriteLine("009-W AvailableHostsFilter (Details)");
+            var doc = new Document();
+            new Element(doc) { Name = "Beam", Category = new Category(BuiltInCategory.OST_StructuralFraming, "Structural Framing") };
+            new Element(doc) { Name = "Wall", Category = new Category(BuiltInCategory.OST_Walls, "Walls") };
+            new Element(doc) { Name = "Duct", Category = new Category(BuiltInCategory.OST_DuctCurves, "Ducts") };
+            var filter = new AvailableHostsFilter();
+            foreach (var element in doc.Elements)
+                Console.WriteLine("  " + element.Name + ": " + (filter.AllowElement(element) ? "allowed" : "refused"));
         }
 
         // 009-I: Revit raises the external event and calls its handler with the UIApplication.

@@ -1,11 +1,11 @@
 using System.Windows;
 using JaldaTor.CommonControls.UI.DisplayModel;
-using JaldaTor.Common.Model;
 using JaldaTor.Revit.DimensionGenerator.Common.Utils.LocalizationUtils;
 using JaldaTor.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using JaldaTor.Revit.FramingExtensions4D;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 public class PointBasedFaceOrHostedFilterComboboxVm : ComboBoxVm<PointFaceOrHostBasedFilter>
 {

@@ -63,6 +63,7 @@ namespace Autodesk.Revit.DB
         public Document Document { get; }
         public virtual string Name { get; set; } = "";
         public Location Location { get; set; }
+        public Category Category { get; set; }
         public bool IsValidObject => Document == null || Document.Elements.Contains(this);
 
         readonly Dictionary<Guid, Entity> _entities = new Dictionary<Guid, Entity>();
@@ -72,6 +73,32 @@ namespace Autodesk.Revit.DB
             _entities.TryGetValue(schema.GUID, out var entity) ? entity.Copy() : new Entity();
 
         public void SetEntity(Entity entity) => _entities[entity.Schema.GUID] = entity.Copy();
+    }
+
+    public enum BuiltInCategory
+    {
+        INVALID = -1,
+        OST_Walls = -2000011,
+        OST_Floors = -2000032,
+        OST_Roofs = -2000035,
+        OST_StructuralColumns = -2001330,
+        OST_StructuralFraming = -2001320,
+        OST_DuctCurves = -2008000,
+        OST_PipeCurves = -2008044,
+        OST_CableTray = -2008130
+    }
+
+    public class Category
+    {
+        public Category(BuiltInCategory builtInCategory, string name)
+        {
+            BuiltInCategory = builtInCategory;
+            Name = name;
+        }
+
+        public BuiltInCategory BuiltInCategory { get; }
+        public ElementId Id => new ElementId((int)BuiltInCategory);
+        public string Name { get; }
     }
 
     public class ElementType : Element

@@ -1,5 +1,6 @@
 using JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Resources;
 using System;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
 
 namespace JaldaTor.Revit.FramingExtensions4D.Forms.Converters {
     public class SmartDetailsAndMepTranslationExtension : TranslateExtension {
@@ -13,8 +14,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.Converters {
             // A null or empty default is passed on as an empty string, so the lookup never gets a
             // null fallback.
             if (!String.IsNullOrEmpty(DefaultValue))
-                return Prefix + SmartDetailsLocalizationUtils.GetString(Key, DefaultValue) + Postfix;
-            return Prefix + SmartDetailsLocalizationUtils.GetString(Key, "") + Postfix;
+                return Prefix + LocalizationUtils.GetValueFromFramingExtensions4dResources(Key, DefaultValue) + Postfix;
+            return Prefix + LocalizationUtils.GetValueFromFramingExtensions4dResources(Key, "") + Postfix;
         }
 
     }

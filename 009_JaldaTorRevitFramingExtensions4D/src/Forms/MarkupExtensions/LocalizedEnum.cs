@@ -28,7 +28,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.MarkupExtensions
                     {
                         // Only the first key attribute is used; the lookup passes the attribute's
                         // default text along so a missing translation still yields readable text.
-                        return attributes[0].GetLocalizedString((key, defaultValue) => FramingLocalizationUtils.GetString(key, defaultValue));
+                        return attributes[0].GetLocalizedString((key, defaultValue) => LocalizationUtils.GetValueFromFramingExtensions4dResources(key, defaultValue));
                     }
 
                     LocalizedAttribute[] attributesOld = (LocalizedAttribute[])fnAttribute.GetCustomAttributes(typeof(LocalizedAttribute), false);

@@ -1,6 +1,5 @@
 using Autodesk.Revit.DB;
 using JaldaTor.CommonControls.UI.TreeConfiguration;
-using JaldaTor.CommonControls.UI.TreeConfiguration.Configuration;
 using JaldaTor.Repository.Configuration;
 using JaldaTor.Repository.Repositories.Implementations;
 using JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;

@@ -1,6 +1,5 @@
 using JaldaTor.CommonControls.UI.TreeConfiguration.Classes;
 using JaldaTor.Revit.FramingExtensions4D.Classes;
-using JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using JaldaTor.Wpf.Extensions.Base;
 using JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction;
 using System.Windows.Input;

@@ -13,8 +13,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public CncNailingTab()
     {
       TAG = "CncNailingTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionSheathingCncNailing", "");
-      GroupBoxDisplayName = FramingLocalizationUtils.GetString("globalCaptionSheathingCncNailing", "");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionSheathingCncNailing", "");
+      GroupBoxDisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionSheathingCncNailing", "");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "CNC_Nailing_Tab1";
       SetDefaultImages();
@@ -30,8 +30,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public InteriorSheatingNailingTab(string displayNameMlCode, string displayNameDefault, string groupBoxNameMlCode, string groupBoxNameDefault)
     {
       TAG = "InteriorSheatingNailingTab";
-      DisplayName = FramingLocalizationUtils.GetString(displayNameMlCode, displayNameDefault);
-      GroupBoxDisplayName = FramingLocalizationUtils.GetString(groupBoxNameMlCode, groupBoxNameDefault);
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources(displayNameMlCode, displayNameDefault);
+      GroupBoxDisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources(groupBoxNameMlCode, groupBoxNameDefault);
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "CNC_Nailing_Tab1";
       SetDefaultImages();
@@ -53,8 +53,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     {
       TAG = "ExteriorSheatingNailingTab";
       DisplayName =
-        FramingLocalizationUtils.GetString(displayNameMlCode, displayNameDefault);
-      GroupBoxDisplayName = FramingLocalizationUtils.GetString(groupBoxNameMlCode, groupBoxNameDefault);
+        LocalizationUtils.GetValueFromFramingExtensions4dResources(displayNameMlCode, displayNameDefault);
+      GroupBoxDisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources(groupBoxNameMlCode, groupBoxNameDefault);
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "CNC_Nailing_Tab1";
       SetDefaultImages();

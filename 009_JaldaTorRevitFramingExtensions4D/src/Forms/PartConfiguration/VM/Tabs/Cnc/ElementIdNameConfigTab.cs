@@ -12,7 +12,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public ElementIdNameConfigTab()
     {
       TAG = "ElementIdNameConfigTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementIdentification", "Element Identification");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionElementIdentification", "Element Identification");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "CNC_Mark_Tab";
       SetDefaultImages();
@@ -32,7 +32,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public ElementNamingConfigTab()
     {
       TAG = "ElementIdNameConfigTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionElementIdentification", "Element Identification");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionElementIdentification", "Element Identification");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "CNC_Mark_Tab";
       SetDefaultImages();

@@ -14,7 +14,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public MembraneNailingConfigTab()
     {
       TAG = "MembraneNailingConfigTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionMembraneNailing", "Membrane Nailing");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionMembraneNailing", "Membrane Nailing");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "MembraneNailing_Tab";
       SetDefaultImages();
@@ -35,7 +35,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public NailersMarkingConfigTabProvider()
     {
       TAG = "NailersMarkingConfigTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionNailersMarking", "Position Marking");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionNailersMarking", "Position Marking");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       BaseImageName = "NailersMarking_Tab";
       SetDefaultImages();

@@ -1,6 +1,5 @@
 using JaldaTor.Revit.FramingExtensions4D.Classes;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
-using JaldaTor.Revit.FramingExtensions4D.Forms.Utils;
 using System.Windows;
 using JaldaTor.Revit.FramingExtensions4D.Classes.CNC;
 
@@ -13,7 +12,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
       TAG = "PadsNailingConfigTab";
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       // Localized caption; "Pads" is the default text given with the key.
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionPadsConfigTab", "Pads");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionPadsConfigTab", "Pads");
       BaseImageName = "PadsNailing_Tab";
       // Runs after BaseImagePath and BaseImageName are assigned, so both hold their values when
       // the default images are set.

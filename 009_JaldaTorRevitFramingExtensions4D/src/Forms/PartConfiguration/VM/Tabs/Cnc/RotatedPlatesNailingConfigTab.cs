@@ -1,6 +1,5 @@
 using JaldaTor.Revit.FramingExtensions4D.Classes;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
-using JaldaTor.Revit.FramingExtensions4D.Forms.Utils;
 using System.Windows;
 
 namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
@@ -12,7 +11,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
       TAG = "RotatedPlatesNailingConfigTab";
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
       // Localized caption; "Rotated Plates" is the default text given with the key.
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionRotatedPlatesConfigTab", "Rotated Plates");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionRotatedPlatesConfigTab", "Rotated Plates");
       BaseImageName = "RotatedPlatesNailing_Tab";
       // Runs after BaseImagePath and BaseImageName are assigned, so both hold their values when
       // the default images are set.

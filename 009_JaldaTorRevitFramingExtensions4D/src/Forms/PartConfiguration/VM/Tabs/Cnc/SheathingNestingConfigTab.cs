@@ -1,10 +1,5 @@
 using JaldaTor.CommonControls.UI.TreeConfiguration.Classes;
-using JaldaTor.Repository.Extentions;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Base;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
-using JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.DP.Templates;
-using JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.VM;
-using JaldaTor.Revit.FramingExtensions4D.Forms.Utils;
 
 
 namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
@@ -18,8 +13,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
     public SheathingNestingConfigTab(string displayNameMlCode, string displayNameDefault, string groupBoxNameMlCode, string groupBoxNameDefault)
     {
       TAG = "SheathingNestingTab";
-      DisplayName = FramingLocalizationUtils.GetString(displayNameMlCode, displayNameDefault);
-      GroupBoxDisplayName = FramingLocalizationUtils.GetString(groupBoxNameMlCode, groupBoxNameDefault);
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources(displayNameMlCode, displayNameDefault);
+      GroupBoxDisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources(groupBoxNameMlCode, groupBoxNameDefault);
     }
   }
 }

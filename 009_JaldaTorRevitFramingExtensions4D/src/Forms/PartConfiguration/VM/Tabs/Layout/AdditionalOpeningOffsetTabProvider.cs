@@ -13,7 +13,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Lay
     public AdditionalOpeningOffsetInnerTabProvider()
     {
       TAG = "AdditionalOpeningOffsetTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionInnerSheating", "");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionInnerSheating", "");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
       BaseImageName = "Sheathing_LayoutTree_Tab1";
       SetDefaultImages();
@@ -35,7 +35,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Lay
     {
       TAG = "AdditionalOpeningOffsetTab";
       DisplayName =
-        FramingLocalizationUtils.GetString("globalCaptionOuterSheating", "");
+        LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionOuterSheating", "");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
       BaseImageName = "Sheathing_LayoutTree_Tab2";
       SetDefaultImages();

@@ -12,7 +12,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Lay
     public DivisionProfileInnerTabProvider()
     {
       TAG = "DivisionProfileTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionInnerSheating", "");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionInnerSheating", "");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
       BaseImageName = "Sheathing_LayoutTree_Tab1";
       SetDefaultImages();
@@ -33,7 +33,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Lay
     public DivisionProfileOuterTabProvider()
     {
       TAG = "DivisionProfileTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionOuterSheating", "");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionOuterSheating", "");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
       BaseImageName = "Sheathing_LayoutTree_Tab2";
       SetDefaultImages();

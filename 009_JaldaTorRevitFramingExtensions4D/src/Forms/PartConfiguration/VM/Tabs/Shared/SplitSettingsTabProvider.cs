@@ -14,7 +14,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Sha
     public SplitSettingsTabProvider()
     {
       TAG = "SplitSettingsTab";
-      DisplayName = FramingLocalizationUtils.GetString("globalCaptionSpecialLayout", "Special Layout");
+      DisplayName = LocalizationUtils.GetValueFromFramingExtensions4dResources("globalCaptionSpecialLayout", "Special Layout");
       BaseImagePath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\SheathingLayout\\";
       BaseImageName = "Sheathing_LayoutTree_Tab2";
       SetDefaultImages();
