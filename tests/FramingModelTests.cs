@@ -37,6 +37,8 @@ using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
 using JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop;
 using JaldaTor.Revit.FramingExtensions4D.Forms;
 using JaldaTor.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
+using JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels.TextNotes;
+using JaldaTor.WorkshopDrawings.TextNote;
 using JaldaTor.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Framing.FramingServices;
 using JaldaTor.Utilities.AppDomainUtils;
@@ -357,6 +359,15 @@ namespace JaldaTor.Tests
             Assert.Equal(("element", "elements", true), (selected.PluralElementEmptyMarkCount, selected.PluralElementValidCount, selected.ShowEmptyMarkItems));
             selected.EmptyMarkCount = -1;
             Assert.False(selected.ShowEmptyMarkItems);
+        }
+
+        [Fact]
+        public void Job009AB_TextNoteGeneralSettingsViewModel()
+        {
+            var settings = new TextNoteGeneralSettings();
+            var viewModel = new TextNoteGeneralSettingsViewModel(settings, true);
+            Assert.Same(settings, viewModel.Model);
+            Assert.True(viewModel.DisplayFullTextNoteSetting);
         }
     }
 }

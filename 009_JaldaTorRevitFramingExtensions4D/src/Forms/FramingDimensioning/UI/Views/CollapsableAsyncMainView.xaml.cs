@@ -1,5 +1,5 @@
 using JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
-using JaldaTor.Revit.MenuBuilder.Visitor;
+using JaldaTor.Wpf.Extensions.WindowBehavior;
 using JaldaTor.Wpf.Preload;
 using System;
 using System.Runtime.InteropServices;

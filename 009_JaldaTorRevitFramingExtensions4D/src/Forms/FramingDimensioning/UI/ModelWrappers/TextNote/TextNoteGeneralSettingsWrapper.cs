@@ -1,0 +1,17 @@
+using JaldaTor.WorkshopDrawings.TextNote;
+
+namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWrappers.TextNote
+{
+    /// <summary>Shows the general text note settings to a view, in full or in part.</summary>
+    public class TextNoteGeneralSettingsWrapper
+    {
+        public TextNoteGeneralSettingsWrapper(TextNoteGeneralSettings model, bool displayFullTextNoteSetting)
+        {
+            Model = model;
+            DisplayFullTextNoteSetting = displayFullTextNoteSetting;
+        }
+
+        public TextNoteGeneralSettings Model { get; }
+        public bool DisplayFullTextNoteSetting { get; }
+    }
+}
