@@ -1,5 +1,4 @@
 using JaldaTor.CommonControls.UI.TreeConfiguration;
-using JaldaTor.Revit.ReinforcementTools.RebarHost.View;
 using System;
 using System.Windows;
 

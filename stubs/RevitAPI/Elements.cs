@@ -231,6 +231,16 @@ namespace Autodesk.Revit.DB
         public WallKind Kind { get; set; } = WallKind.Basic;
     }
 
+    public class Wall : Element
+    {
+        public Wall(Document document, WallType wallType) : base(document)
+        {
+            WallType = wallType;
+        }
+
+        public WallType WallType { get; }
+    }
+
     public class FamilyInstance : Element
     {
         public FamilyInstance(Document document, FamilySymbol symbol, Element host = null) : base(document)
@@ -301,6 +311,12 @@ namespace Autodesk.Revit.DB
 
 namespace Autodesk.Revit.DB.Structure
 {
+    public enum RebarStyle
+    {
+        Standard,
+        StirrupTie
+    }
+
     public enum StructuralMaterialType
     {
         Undefined,

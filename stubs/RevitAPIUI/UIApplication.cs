@@ -9,6 +9,14 @@ using Autodesk.Revit.UI.Selection;
 
 namespace Autodesk.Revit.UI
 {
+    /// <summary>What a command tells Revit when it ends.</summary>
+    public enum Result
+    {
+        Succeeded,
+        Failed,
+        Cancelled
+    }
+
     public class UIApplication
     {
         public UIApplication(Application application) { Application = application; }

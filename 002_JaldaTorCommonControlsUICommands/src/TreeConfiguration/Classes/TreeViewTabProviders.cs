@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using JaldaTor.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction;
 
 namespace JaldaTor.CommonControls.UI.TreeConfiguration.Classes
@@ -8,7 +9,7 @@ namespace JaldaTor.CommonControls.UI.TreeConfiguration.Classes
     /// One tab of a tree configuration window: its TAG picks the tab's template, Data is bound
     /// to it, and the inner (2D) and outer (3D) pictures illustrate it.
     /// </summary>
-    public class TreeViewTabProviderBase : INotifyPropertyChanged
+    public class TreeViewTabProviderBase : ITreeViewTabProvider, INotifyPropertyChanged
     {
         private string _displayName;
         private string _groupBoxDisplayName;
@@ -89,5 +90,13 @@ namespace JaldaTor.CommonControls.UI.TreeConfiguration.Classes
     {
         public string DisplayImage { get; set; }
         public string DisplayImageSecondary { get; set; }
+    }
+}
+
+namespace JaldaTor.CommonControls.UI.TreeConfiguration.Classes.Interfaces
+{
+    /// <summary>A tab that a node of the configuration tree shows.</summary>
+    public interface ITreeViewTabProvider
+    {
     }
 }

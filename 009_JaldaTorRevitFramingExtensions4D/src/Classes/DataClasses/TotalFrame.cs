@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 using Autodesk.Revit.DB;
 using JaldaTor.ElementExtentions.StorageClasses;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Framing.FramingServices;
+using JaldaTor.Revit.FramingExtensions4D.Classes.Framing;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
 using JaldaTor.Revit.FramingExtensions4D.Settings;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using JaldaTor.Wpf.Extensions.Extenders;
 
 namespace JaldaTor.Revit.ReinforcementTools.Forms.AdditionalReinforcement
 {

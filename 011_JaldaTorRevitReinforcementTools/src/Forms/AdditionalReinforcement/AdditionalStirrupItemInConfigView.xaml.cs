@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using JaldaTor.Wpf.Extensions.Extenders;
 
 namespace JaldaTor.Revit.ReinforcementTools.Forms.AdditionalReinforcement
 {

@@ -1,22 +1,12 @@
-using Ac.Core.Helpers;
 using Ac.Revit;
-using Ac.Revit.Extentions.Selection;
-using JaldaTor.ElementUtils.Extentions.Elements;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Column;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.DataGridReinforcementMethods.BaseClasses;
 using Autodesk.Revit.UI;
 using System.Windows;
 using System.Windows.Controls;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.DataGridReinforcementMethods;
-using JaldaTor.Revit.ReinforcementTools.BarTypes;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Base;
 using Autodesk.Revit.DB;
-using Ac.Controls;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel;
 using System.Windows.Controls.Primitives;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Settings;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.Windows;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.View.Bars;
 
 namespace JaldaTor.Revit.ReinforcementTools.Forms.ColumnReinforcement
 {

@@ -1,4 +1,3 @@
-using JaldaTor.Revit.ReinforcementTools.BarSets;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Settings;
 using Autodesk.Revit.DB;
 using System.Windows;

@@ -1,6 +1,3 @@
-using Ac.Controls;
-using Ac.Controls.DataGridViwes;
-using JaldaTor.Revit.ReinforcementTools.BarSets;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Settings;
 using System.Windows;

@@ -1,5 +1,3 @@
-using JaldaTor.Revit.FramingTools4D.Settings;
-using JaldaTor.Revit.ReinforcementTools.Forms.Common.Attributes;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Settings;
 using System.Windows;
 using System.Windows.Controls;

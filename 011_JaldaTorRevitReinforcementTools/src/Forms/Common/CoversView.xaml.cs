@@ -1,5 +1,3 @@
-using Ac.Controls;
-using JaldaTor.Revit.ReinforcementTools.Forms.Common.Attributes;
 using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Settings;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,12 +1,4 @@
-using Ac.Core.Helpers;
 using Ac.Revit;
-using Ac.Revit.Extentions.Selection;
-using JaldaTor.CollectionExtensions;
-using JaldaTor.Revit.ReinforcementTools.Interfaces;
-using JaldaTor.Revit.ReinforcementTools.PrestressedConcrete.PlankReinforcement;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.DataGridReinforcementMethods.BaseClasses;
-using JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Events;
-using JaldaTor.Wpf.Helpers;
 using Autodesk.Revit.DB;
 using System.Windows;
 using System.Windows.Controls;

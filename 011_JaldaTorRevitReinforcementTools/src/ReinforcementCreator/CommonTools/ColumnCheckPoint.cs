@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using JaldaTor.Revit.ReinforcementTools.Managers;
 using System.Windows;
 
 namespace JaldaTor.Revit.ReinforcementTools.ReinforcementCreator.CommonTools

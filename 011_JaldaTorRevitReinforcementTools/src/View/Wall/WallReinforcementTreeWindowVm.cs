@@ -1,5 +1,4 @@
 using System;
-using JaldaTor.CommonControls.TiledControls.Tiles;
 using JaldaTor.CommonControls.UI.TreeConfiguration.Classes;
 using JaldaTor.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;

@@ -1,6 +1,5 @@
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses;
 using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Framing.FramingServices;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Services.GetFrameElement.FetchSettings;
 using System.Collections.Generic;
 

@@ -18,7 +18,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Mo
     /// <summary>One item of a custom join with the element type it is made of.</summary>
     public class CustomJoinItemWithType
     {
-        public SerializedTypeByDepth TypeDefinition { get; set; }
+        public SerializedTypeByDepth TypeDefinition { get; set; } = new SerializedTypeByDepth();
         public ItemInJoinVm JoinItemDefinition { get; set; }
     }
 }

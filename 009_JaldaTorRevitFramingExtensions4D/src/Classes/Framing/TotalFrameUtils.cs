@@ -7,7 +7,7 @@ using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Mark;
 using JaldaTor.Revit.FramingExtensions4D.Classes.Services.GetFrameElement.FetchSettings;
 
-namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.FramingServices
+namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing
 {
     public static class TotalFrameUtils
     {

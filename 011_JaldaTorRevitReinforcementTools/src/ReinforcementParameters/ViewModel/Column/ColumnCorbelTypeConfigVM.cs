@@ -1,0 +1,7 @@
+namespace JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Column
+{
+    /// <summary>The bars of one corbel type of a column configuration.</summary>
+    public class ColumnCorbelTypeConfigVM
+    {
+    }
+}
