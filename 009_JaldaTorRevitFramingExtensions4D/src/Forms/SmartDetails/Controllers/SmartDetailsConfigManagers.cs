@@ -34,30 +34,18 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers
         public ActionExecutor ActionExecutor { get; }
 
         /// <summary>The configurations of the kind, kept in the user's application data.</summary>
-        internal static GenericRepository<SmartDetailsConfiguration> GetRepository(SmartDetailsConfigurationType configType) =>
+        private static GenericRepository<SmartDetailsConfiguration> GetRepository(SmartDetailsConfigurationType configType) =>
             new GenericRepository<SmartDetailsConfiguration>(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                 GLOBAL_PARAMETERS.CONF_PREFIX, "SmartDetails", configType.ToString()));
     }
 
-    /// <summary>The MEP hanger configurations, shown in a tree configuration window.</summary>
-    public class MepConfigurationsManager : GenericConfigManager<SmartDetailsConfiguration, DetailsConfigurationTreeWindowVM>
+    /// <summary>The MEP hanger configurations, shown in a tree configuration window of the active document.</summary>
+    public class MepConfigurationsManager : ConfigManagerSettings
     {
         public MepConfigurationsManager(SmartDetailsConfigurationType configType, UIApplication uiApp, TreeConfigMainWindow window, bool isUpdate,
             List<SmartDetailHost> selectedElements, SmartDetailsConfiguration externalConfigFromElement, bool isOneUpdate, bool canBeModless)
-            : base(ConfigManagerSettings.GetRepository(configType), c => new DetailsConfigurationTreeWindowVM(c), window,
-                uiApp?.ActiveUIDocument?.Document, externalConfigFromElement?.ConfigurationName ?? "")
+            : base(configType, uiApp, window, uiApp?.ActiveUIDocument?.Document, isUpdate, selectedElements, externalConfigFromElement, isOneUpdate, canBeModless, null)
         {
-            UIApplication = uiApp;
-            IsUpdate = isUpdate;
-            SelectedElements = selectedElements;
-            IsOneUpdate = isOneUpdate;
-            CanBeModless = canBeModless;
         }
-
-        public UIApplication UIApplication { get; }
-        public bool IsUpdate { get; }
-        public List<SmartDetailHost> SelectedElements { get; }
-        public bool IsOneUpdate { get; }
-        public bool CanBeModless { get; }
     }
 }
