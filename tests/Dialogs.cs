@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JaldaTor.Tests
 {
     /// <summary>Runs an action and closes each modal form it opens, returning the texts shown.</summary>
