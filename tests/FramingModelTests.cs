@@ -40,7 +40,6 @@ using JaldaTor.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
 using JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels.TextNotes;
 using JaldaTor.WorkshopDrawings.TextNote;
 using JaldaTor.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig;
-using JaldaTor.Revit.FramingExtensions4D.Classes.Framing;
 using JaldaTor.Utilities.AppDomainUtils;
 using JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction;
 using JaldaTor.WorkshopDrawings.Assembly.Log;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
 
@@ -34,9 +33,6 @@ namespace JaldaTor.ElementExtentions.StorageClasses
             builder.AddMapField(ValuesField, typeof(string), typeof(string));
             return builder.Finish();
         }
-
-        public static List<KeyValue> GetKeyValues(Element element) =>
-            GetMap(element).Select(pair => new KeyValue(pair.Key, pair.Value)).ToList();
 
         /// <summary>The value stored under the key, or null when there is none.</summary>
         public static string GetValue(Element element, string key) =>

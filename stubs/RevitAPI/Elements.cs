@@ -11,8 +11,6 @@ namespace Autodesk.Revit.DB
 {
     public class ElementId : IEquatable<ElementId>
     {
-        public static readonly ElementId InvalidElementId = new ElementId(-1);
-
         public ElementId(int id) { IntegerValue = id; }
 
         public int IntegerValue { get; }
@@ -31,7 +29,6 @@ namespace Autodesk.Revit.DB
         readonly List<Element> _elements = new List<Element>();
         int _nextId = 1000;
 
-        public string Title { get; set; } = "Project";
         public IList<Element> Elements => _elements;
 
         internal void Register(Element element)
@@ -199,7 +196,6 @@ namespace Autodesk.Revit.DB
         }
 
         public BuiltInCategory BuiltInCategory { get; }
-        public ElementId Id => new ElementId((int)BuiltInCategory);
         public string Name { get; }
     }
 
@@ -301,8 +297,6 @@ namespace Autodesk.Revit.DB
         readonly List<Reference> _items = new List<Reference>();
 
         public int Size => _items.Count;
-        public bool IsEmpty => _items.Count == 0;
-        public Reference get_Item(int index) => _items[index];
         public void Append(Reference reference) => _items.Add(reference);
         public IEnumerator<Reference> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

@@ -61,8 +61,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             return this;
         }
 
-        public void AddSimpleField(string name, Type type) => _fields.Add(new Field(name, type));
-
         public void AddMapField(string name, Type keyType, Type valueType) =>
             _fields.Add(new Field(name, typeof(IDictionary<,>).MakeGenericType(keyType, valueType)));
 

@@ -19,7 +19,6 @@ namespace Autodesk.Revit.DB
         public double X { get; }
         public double Y { get; }
         public double Z { get; }
-        public double this[int index] => index == 0 ? X : index == 1 ? Y : Z;
 
         public XYZ Add(XYZ o) => new XYZ(X + o.X, Y + o.Y, Z + o.Z);
         public XYZ Subtract(XYZ o) => new XYZ(X - o.X, Y - o.Y, Z - o.Z);
@@ -128,33 +127,10 @@ namespace Autodesk.Revit.DB
 
     public class Plane
     {
-        Plane(XYZ normal, XYZ origin)
-        {
-            Normal = normal.Normalize();
-            Origin = origin;
-            var helper = Math.Abs(Normal.Z) < 0.9 ? XYZ.BasisZ : XYZ.BasisX;
-            XVec = helper.CrossProduct(Normal).Normalize();
-            YVec = Normal.CrossProduct(XVec);
-        }
-
-        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
-
-        public XYZ Normal { get; }
-        public XYZ Origin { get; }
-        public XYZ XVec { get; }
-        public XYZ YVec { get; }
     }
 
     public class Transform
     {
-        public Transform(Transform source)
-        {
-            Origin = source.Origin;
-            BasisX = source.BasisX;
-            BasisY = source.BasisY;
-            BasisZ = source.BasisZ;
-        }
-
         Transform() { }
 
         public static Transform Identity => new Transform

@@ -20,16 +20,10 @@ namespace JaldaTor.CommonControls.UI.TreeConfiguration
         where T : class, IXmlConfiguration, IXmlConfigurationWithPersistance<T>, new()
     {
         protected readonly TreeConfigMainWindow _form;
-        protected readonly Document _doc;
-        private readonly GenericRepository<T> _repository;
-        private readonly Func<T, TVm> _createViewModel;
 
         public GenericConfigManager(GenericRepository<T> repository, Func<T, TVm> createViewModel, TreeConfigMainWindow form, Document doc, string activateConfiguration)
         {
-            _repository = repository;
-            _createViewModel = createViewModel;
             _form = form;
-            _doc = doc;
             var configurations = repository.GetAll();
             Configurations = new ObservableCollection<TVm>(configurations.Select(createViewModel));
             var active = configurations.FindIndex(c => c.ConfigurationName == activateConfiguration);

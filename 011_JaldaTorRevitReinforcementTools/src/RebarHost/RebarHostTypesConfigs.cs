@@ -34,7 +34,6 @@ namespace JaldaTor.Revit.ReinforcementTools.RebarHost.ViewModelHybrid
     {
         public string TypeName { get; set; }
         public string TypeUniqueId { get; set; }
-        public string ConfigurationName { get; set; }
     }
 }
 
@@ -43,16 +42,12 @@ namespace JaldaTor.Revit.ReinforcementTools.RebarHost.ViewModel
     /// <summary>A host type as the link window shows it.</summary>
     public class RebarHostTypeInfo
     {
-        public string FamilyName { get; set; }
-        public string TypeName { get; set; }
         public string TypeUniqueId { get; set; }
-        public string Section { get; set; }
     }
 
     /// <summary>The reinforcement configuration linked to a host type.</summary>
     public class RebarConfigInfo
     {
-        public string ConfigurationName { get; set; }
     }
 
     /// <summary>One host type of the link window with its linked configuration.</summary>

@@ -42,12 +42,5 @@ namespace JaldaTor.Repository.Repositories.Implementations
                 return (T)Serializer.Deserialize(stream);
             }).ToList();
         }
-
-        public void Save(T configuration)
-        {
-            Directory.CreateDirectory(_folder);
-            using var stream = File.Create(Path.Combine(_folder, configuration.ConfigurationName + ".xml"));
-            Serializer.Serialize(stream, configuration);
-        }
     }
 }

@@ -111,7 +111,6 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses
     public class BracingGroupSegment
     {
         public string BeamUniqueId { get; set; }
-        public string SegmentUid { get; set; }
     }
 
     /// <summary>What all frames of a wall share.</summary>

@@ -18,20 +18,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers
             List<SmartDetailHost> selectedElements, SmartDetailsConfiguration externalConfigFromElement, bool isOneUpdate, bool canBeModless, ActionExecutor actionExecutor)
             : base(GetRepository(configType), c => new DetailsConfigurationTreeWindowVM(c), window, doc, externalConfigFromElement?.ConfigurationName ?? "")
         {
-            UIApplication = uiApp;
-            IsUpdate = isUpdate;
-            SelectedElements = selectedElements;
-            IsOneUpdate = isOneUpdate;
-            CanBeModless = canBeModless;
-            ActionExecutor = actionExecutor;
         }
-
-        public UIApplication UIApplication { get; }
-        public bool IsUpdate { get; }
-        public List<SmartDetailHost> SelectedElements { get; }
-        public bool IsOneUpdate { get; }
-        public bool CanBeModless { get; }
-        public ActionExecutor ActionExecutor { get; }
 
         /// <summary>The configurations of the kind, kept in the user's application data.</summary>
         private static GenericRepository<SmartDetailsConfiguration> GetRepository(SmartDetailsConfigurationType configType) =>

@@ -8,21 +8,15 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Model
         public string ConfigurationName { get; set; }
     }
 
-    /// <summary>The tool that the smart details run as.</summary>
-    public enum SmartDetailsToolType
+    public static class SmartDetailsConfigurationTypeExtensions
     {
-        Details,
-        MepHangers
-    }
-
-    public static class SmartDetailsToolTypeExtensions
-    {
-        public static bool IsMepHanges(this SmartDetailsToolType toolType) => toolType == SmartDetailsToolType.MepHangers;
+        public static bool IsMepHanges(this SmartDetailsConfigurationType toolType) => toolType == SmartDetailsConfigurationType.MepHangers;
     }
 
     /// <summary>Settings that every smart details window shares.</summary>
     public static class SmartDetailsGlobalSettings
     {
-        public static SmartDetailsToolType SmartDetailsToolType = SmartDetailsToolType.Details;
+        /// <summary>The kind of smart details that the running tool makes.</summary>
+        public static SmartDetailsConfigurationType SmartDetailsToolType = SmartDetailsConfigurationType.Details;
     }
 }

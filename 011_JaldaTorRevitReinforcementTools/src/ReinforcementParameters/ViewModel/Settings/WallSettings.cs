@@ -23,7 +23,6 @@ namespace JaldaTor.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Se
     /// <summary>A bar type of a setting; IsTypeReset tells that the type was missing in the project and was reset.</summary>
     public class RebarBarSettings
     {
-        public string BarTypeName { get; set; }
         public bool IsTypeReset { get; set; }
         public RebarStyle RebarStyle { get; set; }
     }

@@ -18,9 +18,6 @@ namespace JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction
             _target = action.Target == null ? null : new WeakReference(action.Target);
         }
 
-        /// <summary>True while the target lives; a static method is always alive.</summary>
-        public bool IsAlive => _target == null || _target.IsAlive;
-
         protected bool TryInvoke(object[] arguments, out object result)
         {
             result = null;

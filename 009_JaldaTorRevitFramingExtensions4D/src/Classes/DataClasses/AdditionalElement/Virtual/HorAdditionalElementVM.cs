@@ -13,17 +13,11 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.AdditionalEleme
         public HorAdditionalElementVM(AdditionalElementCreateData settings, TypesFilter typesFilter, bool enableFormulas,
             Config.ConfigurationType configurationType, TotalFrame frame)
         {
-            Settings = settings;
-            TypesFilter = typesFilter;
             EnableFormulas = enableFormulas;
             ConfigurationType = configurationType;
-            Frame = frame;
         }
 
-        public AdditionalElementCreateData Settings { get; }
-        public TypesFilter TypesFilter { get; }
         public bool EnableFormulas { get; }
         public Config.ConfigurationType ConfigurationType { get; }
-        public TotalFrame Frame { get; }
     }
 }

@@ -30,34 +30,14 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
             NoggingVm parentNogging, HorAdditionalElementVM additionalElement, IRuleParameterExtendedProvider parentProvider)
             : base(elementBelongsPredicate)
         {
-            ParentSettings = parentSettings;
-            ParentBlock = parentBlock;
-            Block = block;
-            ExtendEndsEnabled = extendEndsEnabled;
             StudsType = studType;
             ConfigurationType = configurationType;
-            IsReadOnly = isReadOnly;
             TypesFilter = typesFilter;
-            Document = doc;
-            TypeOfNogging = typeOfNogging;
-            EventAggregator = eventAggregator;
-            ParentNogging = parentNogging;
             AdditionalElement = additionalElement;
-            ParentProvider = parentProvider;
         }
 
-        public NoggingSettings ParentSettings { get; }
-        public NoggingBlockVm ParentBlock { get; }
-        public CustomConnectionBase Block { get; }
-        public bool ExtendEndsEnabled { get; }
         public Config.ConfigurationType ConfigurationType { get; }
-        public bool IsReadOnly { get; }
         public TypesFilter TypesFilter { get; }
-        public Document Document { get; }
-        public TypeOfNogging TypeOfNogging { get; }
-        public IEventAggregator EventAggregator { get; }
-        public NoggingVm ParentNogging { get; }
         public HorAdditionalElementVM AdditionalElement { get; }
-        public IRuleParameterExtendedProvider ParentProvider { get; }
     }
 }

@@ -3,14 +3,8 @@ using JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes
 {
     /// <summary>An element type as a configuration file stores it.</summary>
-    public class SerializedType
+    public class SerializedType : CommonTypeInfoBase
     {
-        public string TypeName { get; set; }
-        public string TypeFamilyName { get; set; }
-        public string TypeUID { get; set; }
-        public double Width { get; set; }
-        public double Depth { get; set; }
-
         public CommonTypeInfoBase ToCommonTypeInfoBase() => new CommonTypeInfoBase
         {
             TypeName = TypeName,
