@@ -67,7 +67,7 @@ namespace JaldaTor.Example
             var doc = new Document();
             var wall = new Element(doc) { Name = "Wall" };
             var frame = new TotalFrame { HostUniqueId = wall.UniqueId, CommonWallFrameInfo = new CommonWallFrameInfo() };
-            var group = new BracingGroup { Name = "Brace 1" };
+            var group = new BracingGroup();
             for (var i = 0; i < 3; i++)
             {
                 var line = Line.CreateBound(new XYZ(i, 0, 0), new XYZ(i, 0, 3));

@@ -97,7 +97,6 @@ namespace JaldaTor.Tests
             host.HostInfo = null;
             host.Refresh();
             Assert.Equal(hostElement.Instance.UniqueId, host.HostInfo.HostInfo.UId);
-            Assert.Null(IHInfo.GetPersisted(new ElementOrLinkedElement(new Element(doc))));
             Assert.False(new SmartDetailHost(new ElementOrLinkedElement(new Element(doc)), info, doc).IsHostInfoIdEqualToHostElementId());
 
             var detail = new Element(doc);

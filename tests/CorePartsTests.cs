@@ -122,7 +122,10 @@ namespace JaldaTor.Tests
             Assert.True(comparer.Equals(line, reversedElsewhere));
             Assert.Equal(comparer.GetHashCode(line), comparer.GetHashCode(reversedElsewhere));
             Assert.False(comparer.Equals(line, L(0, 0, -1, 2)));
-            Assert.False(comparer.Equals(L(0, 0, 1, 0), L(0, 0, 1, 0.01)));
+            var nearAxis = L(0, 0, 1.2e-6, -1);
+            var closerToAxis = L(0, 0, 0.8e-6, -1);
+            Assert.True(comparer.Equals(nearAxis, closerToAxis));
+            Assert.Equal(comparer.GetHashCode(nearAxis), comparer.GetHashCode(closerToAxis));
         }
 
         [Fact]

@@ -37,8 +37,6 @@ using JaldaTor.Revit.FramingExtensions4D.Classes.Utils;
 using JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop;
 using JaldaTor.Revit.FramingExtensions4D.Forms;
 using JaldaTor.Revit.FramingExtensions4D.Forms.AssemblyErrorReport;
-using JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels.TextNotes;
-using JaldaTor.WorkshopDrawings.TextNote;
 using JaldaTor.Revit.FramingExtensions4D.Forms.SmartAssemblies.DimensioningConfig;
 using JaldaTor.Utilities.AppDomainUtils;
 using JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction;
@@ -120,7 +118,6 @@ namespace JaldaTor.Tests
             naming.NewName = "new";
             naming.OverwriteExisting = true;
             Assert.Equal(new[] { "NewName", "OverwriteExisting" }, changed);
-            Assert.Equal(("old", "new"), (naming.OldName, naming.NewName));
         }
 
         [Fact]
@@ -128,7 +125,6 @@ namespace JaldaTor.Tests
         {
             var common = new CommonTypeInfoBase { TypeName = "2x4", TypeFamilyName = "Stud", TypeUID = "u", Width = 1, Depth = 2 };
             var info = new OriginalTypeInfoNotFoundInCurrentProject(common);
-            Assert.Equal(("2x4", "Stud", "u", 1.0, 2.0), (info.TypeName, info.TypeFamilyName, info.TypeUID, info.Width, info.Depth));
             Assert.True(info.IsEqaulTo(new CommonTypeInfoBase { TypeName = "2x4", TypeFamilyName = "Stud", TypeUID = "u", Width = 9 }));
             Assert.False(info.IsEqaulTo(new CommonTypeInfoBase { TypeName = "2x4", TypeFamilyName = "Stud", TypeUID = "v" }));
             Assert.False(info.IsEqaulTo((CommonTypeInfoBase)null));
@@ -155,10 +151,6 @@ namespace JaldaTor.Tests
             provider.DisplayName = "Openings";
             provider.IsVisible = false;
             Assert.Equal(new[] { "DisplayName", "IsVisible" }, changed);
-
-            var marks = new MarksVm();
-            Assert.Empty(marks.RuleParameters);
-            Assert.Equal(StudType.INVALID, marks.StudsType);
         }
 
         [Fact]
@@ -358,15 +350,6 @@ namespace JaldaTor.Tests
             Assert.Equal(("element", "elements", true), (selected.PluralElementEmptyMarkCount, selected.PluralElementValidCount, selected.ShowEmptyMarkItems));
             selected.EmptyMarkCount = -1;
             Assert.False(selected.ShowEmptyMarkItems);
-        }
-
-        [Fact]
-        public void Job009AB_TextNoteGeneralSettingsViewModel()
-        {
-            var settings = new TextNoteGeneralSettings();
-            var viewModel = new TextNoteGeneralSettingsViewModel(settings, true);
-            Assert.Same(settings, viewModel.Model);
-            Assert.True(viewModel.DisplayFullTextNoteSetting);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace JaldaTor.ElementExtentions.StorageClasses
             var schema = Schema.Lookup(SchemaGuid);
             if (schema != null)
                 return schema;
-            var builder = new SchemaBuilder(SchemaGuid).SetSchemaName("JaldaTorElementStorage");
+            var builder = new SchemaBuilder(SchemaGuid);
             builder.AddMapField(ValuesField, typeof(string), typeof(string));
             return builder.Finish();
         }

@@ -214,10 +214,8 @@ namespace Autodesk.Revit.DB
 
     public enum WallKind
     {
-        Unknown = -1,
         Basic = 0,
-        Curtain = 1,
-        Stacked = 2
+        Curtain = 1
     }
 
     public class WallType : HostObjAttributes
@@ -292,14 +290,11 @@ namespace Autodesk.Revit.DB
         public ElementId ElementId { get; }
     }
 
-    public class ReferenceArray : IEnumerable<Reference>
+    public class ReferenceArray
     {
         readonly List<Reference> _items = new List<Reference>();
 
         public int Size => _items.Count;
-        public void Append(Reference reference) => _items.Add(reference);
-        public IEnumerator<Reference> GetEnumerator() => _items.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }
 
@@ -307,27 +302,19 @@ namespace Autodesk.Revit.DB.Structure
 {
     public enum RebarStyle
     {
-        Standard,
-        StirrupTie
     }
 
     public enum StructuralMaterialType
     {
-        Undefined,
         Steel,
-        Concrete,
-        Wood,
-        Other
+        Wood
     }
 
     public enum StructuralType
     {
         NonStructural,
         Beam,
-        Brace,
-        Column,
-        Footing,
-        UnknownFraming
+        Column
     }
 }
 

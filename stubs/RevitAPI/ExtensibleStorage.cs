@@ -17,15 +17,13 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     {
         static readonly Dictionary<Guid, Schema> Registered = new Dictionary<Guid, Schema>();
 
-        internal Schema(Guid guid, string name, List<Field> fields)
+        internal Schema(Guid guid, List<Field> fields)
         {
             GUID = guid;
-            SchemaName = name;
             Fields = fields;
         }
 
         public Guid GUID { get; }
-        public string SchemaName { get; }
         internal List<Field> Fields { get; }
 
         public static Schema Lookup(Guid guid)
@@ -51,20 +49,13 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     {
         readonly Guid _guid;
         readonly List<Field> _fields = new List<Field>();
-        string _name = "";
 
         public SchemaBuilder(Guid guid) { _guid = guid; }
-
-        public SchemaBuilder SetSchemaName(string name)
-        {
-            _name = name;
-            return this;
-        }
 
         public void AddMapField(string name, Type keyType, Type valueType) =>
             _fields.Add(new Field(name, typeof(IDictionary<,>).MakeGenericType(keyType, valueType)));
 
-        public Schema Finish() => Schema.Register(new Schema(_guid, _name, _fields));
+        public Schema Finish() => Schema.Register(new Schema(_guid, _fields));
     }
 
     public class Entity

@@ -9,18 +9,14 @@ namespace Autodesk.Revit.DB
     public enum FailureProcessingResult
     {
         Continue,
-        ProceedWithCommit,
-        WaitForUserInput,
         ProceedWithRollBack
     }
 
     public enum FailureResolutionType
     {
-        Invalid,
         Default,
         DeleteElements,
-        FixElements,
-        Others
+        FixElements
     }
 
     public class FailureDefinitionId : IEquatable<FailureDefinitionId>

@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB
         public static readonly XYZ BasisZ = new XYZ(0, 0, 1);
         const double Tolerance = 1e-9;
 
-        public XYZ() : this(0, 0, 0) { }
         public XYZ(double x, double y, double z) { X = x; Y = y; Z = z; }
 
         public double X { get; }
@@ -46,8 +45,7 @@ namespace Autodesk.Revit.DB
             return Math.Acos(cos);
         }
 
-        public bool IsAlmostEqualTo(XYZ o) => IsAlmostEqualTo(o, Tolerance);
-        public bool IsAlmostEqualTo(XYZ o, double tolerance) => o != null && DistanceTo(o) <= tolerance;
+        public bool IsAlmostEqualTo(XYZ o) => o != null && DistanceTo(o) <= Tolerance;
 
         public static XYZ operator +(XYZ a, XYZ b) => a.Add(b);
         public static XYZ operator -(XYZ a, XYZ b) => a.Subtract(b);
@@ -60,9 +58,8 @@ namespace Autodesk.Revit.DB
             string.Format(CultureInfo.InvariantCulture, "({0:0.000000000}, {1:0.000000000}, {2:0.000000000})", X, Y, Z);
     }
 
-    public abstract class Curve : GeometryObject
+    public abstract class Curve
     {
-        public abstract bool IsBound { get; }
         public abstract double Length { get; }
         public abstract XYZ GetEndPoint(int index);
         public abstract Curve CreateTransformed(Transform transform);
@@ -70,57 +67,42 @@ namespace Autodesk.Revit.DB
         public abstract double Distance(XYZ point);
     }
 
-    public class GeometryObject
-    {
-    }
-
     public class Line : Curve
     {
         readonly XYZ _start;
         readonly XYZ _end;
-        readonly bool _bound;
 
-        Line(XYZ start, XYZ end, XYZ direction, bool bound)
+        Line(XYZ start, XYZ end)
         {
             _start = start;
             _end = end;
-            Direction = direction;
-            _bound = bound;
+            Direction = (end - start).Normalize();
         }
 
         public static Line CreateBound(XYZ endpoint1, XYZ endpoint2)
         {
             if (endpoint1.IsAlmostEqualTo(endpoint2))
                 throw new Exceptions.ArgumentsInconsistentException("Curve length is too small.");
-            return new Line(endpoint1, endpoint2, (endpoint2 - endpoint1).Normalize(), true);
+            return new Line(endpoint1, endpoint2);
         }
-
-        public static Line CreateUnbound(XYZ origin, XYZ direction) =>
-            new Line(origin, null, direction.Normalize(), false);
 
         public XYZ Direction { get; }
         public XYZ Origin => _start;
-        public override bool IsBound => _bound;
-        public override double Length => _bound ? _start.DistanceTo(_end) : double.PositiveInfinity;
+        public override double Length => _start.DistanceTo(_end);
 
         public override XYZ GetEndPoint(int index)
         {
-            if (!_bound)
-                throw new Exceptions.InvalidOperationException("The curve is unbound.");
             if (index != 0 && index != 1)
                 throw new ArgumentOutOfRangeException(nameof(index));
             return index == 0 ? _start : _end;
         }
 
         public override Curve CreateTransformed(Transform transform) =>
-            _bound
-                ? CreateBound(transform.OfPoint(_start), transform.OfPoint(_end))
-                : CreateUnbound(transform.OfPoint(_start), transform.OfVector(Direction));
+            CreateBound(transform.OfPoint(_start), transform.OfPoint(_end));
 
         public override double Distance(XYZ point)
         {
-            var t = (point - _start).DotProduct(Direction);
-            if (_bound) t = Math.Max(0, Math.Min(Length, t));
+            var t = Math.Max(0, Math.Min(Length, (point - _start).DotProduct(Direction)));
             return point.DistanceTo(_start + Direction * t);
         }
     }
@@ -158,10 +140,5 @@ namespace Autodesk.Revit.Exceptions
     public class ArgumentsInconsistentException : System.ArgumentException
     {
         public ArgumentsInconsistentException(string message) : base(message) { }
-    }
-
-    public class InvalidOperationException : System.InvalidOperationException
-    {
-        public InvalidOperationException(string message) : base(message) { }
     }
 }

@@ -4,20 +4,11 @@ using System;
 
 namespace Autodesk.Revit.UI
 {
-    public enum TaskDialogResult
-    {
-        None,
-        Ok,
-        Cancel,
-        Close
-    }
-
     public class TaskDialog
     {
-        public static TaskDialogResult Show(string title, string mainInstruction)
+        public static void Show(string title, string mainInstruction)
         {
             Console.WriteLine("[TaskDialog] " + title + ": " + mainInstruction);
-            return TaskDialogResult.Close;
         }
     }
 }

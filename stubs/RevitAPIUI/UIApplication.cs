@@ -13,8 +13,7 @@ namespace Autodesk.Revit.UI
     public enum Result
     {
         Succeeded,
-        Failed,
-        Cancelled
+        Failed
     }
 
     public class UIApplication
@@ -49,7 +48,6 @@ namespace Autodesk.Revit.UI.Selection
 {
     public enum ObjectType
     {
-        Nothing,
         Element
     }
 

@@ -14,13 +14,17 @@ namespace JaldaTor.ElementUtils.ElementTypeUtils
         /// </summary>
         public static BitmapSource GetPreviewImage(ElementType elementType, Size size, Size fallbackSize)
         {
-            using var bitmap = elementType.GetPreviewImage(size) ?? elementType.GetPreviewImage(fallbackSize);
-            if (bitmap == null)
-                return null;
-            using var stream = new MemoryStream();
-            bitmap.Save(stream, ImageFormat.Png);
-            stream.Position = 0;
-            return BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
+            using (var bitmap = elementType.GetPreviewImage(size) ?? elementType.GetPreviewImage(fallbackSize))
+            {
+                if (bitmap == null)
+                    return null;
+                using (var stream = new MemoryStream())
+                {
+                    bitmap.Save(stream, ImageFormat.Png);
+                    stream.Position = 0;
+                    return BitmapFrame.Create(stream, BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
+                }
+            }
         }
     }
 }

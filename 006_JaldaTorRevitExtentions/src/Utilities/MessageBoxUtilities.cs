@@ -8,7 +8,7 @@ namespace JaldaTor.Revit.Extentions.Utilities
         /// <summary>A modal message with an OK button and the icon; topMost keeps it above other windows.</summary>
         public static void ShowMessage1(string message, MessageBoxIcon icon, bool topMost)
         {
-            using var form = new Form
+            using (var form = new Form
             {
                 Text = icon == MessageBoxIcon.None ? "" : icon.ToString(),
                 StartPosition = FormStartPosition.CenterScreen,
@@ -18,25 +18,35 @@ namespace JaldaTor.Revit.Extentions.Utilities
                 MaximizeBox = false,
                 ShowInTaskbar = false,
                 TopMost = topMost
-            };
-            var text = new Label { Name = "message", Dock = DockStyle.Fill, Padding = new Padding(10), Text = message };
-            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            form.Controls.Add(text);
-            var image = GetIcon(icon);
-            if (image != null)
-                form.Controls.Add(new PictureBox { Image = image.ToBitmap(), Dock = DockStyle.Left, Width = 48, SizeMode = PictureBoxSizeMode.CenterImage });
-            form.Controls.Add(ok);
-            form.AcceptButton = ok;
-            form.ShowDialog();
+            })
+            {
+                var text = new Label { Name = "message", Dock = DockStyle.Fill, Padding = new Padding(10), Text = message };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                form.Controls.Add(text);
+                var image = GetIcon(icon);
+                if (image != null)
+                    form.Controls.Add(new PictureBox { Image = image.ToBitmap(), Dock = DockStyle.Left, Width = 48, SizeMode = PictureBoxSizeMode.CenterImage });
+                form.Controls.Add(ok);
+                form.AcceptButton = ok;
+                form.ShowDialog();
+            }
         }
 
-        static Icon GetIcon(MessageBoxIcon icon) => icon switch
+        static Icon GetIcon(MessageBoxIcon icon)
         {
-            MessageBoxIcon.Warning => SystemIcons.Warning,
-            MessageBoxIcon.Error => SystemIcons.Error,
-            MessageBoxIcon.Information => SystemIcons.Information,
-            MessageBoxIcon.Question => SystemIcons.Question,
-            _ => null
-        };
+            switch (icon)
+            {
+                case MessageBoxIcon.Warning:
+                    return SystemIcons.Warning;
+                case MessageBoxIcon.Error:
+                    return SystemIcons.Error;
+                case MessageBoxIcon.Information:
+                    return SystemIcons.Information;
+                case MessageBoxIcon.Question:
+                    return SystemIcons.Question;
+                default:
+                    return null;
+            }
+        }
     }
 }

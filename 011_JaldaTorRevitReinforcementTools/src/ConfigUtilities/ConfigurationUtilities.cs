@@ -15,14 +15,22 @@ namespace JaldaTor.Revit.ReinforcementTools.ConfigUtilities
                 return;
             if (fillMissingSettings)
             {
-                configuration.CommonSettings ??= new WallCommonSettings();
-                configuration.WallMainBars ??= new WallMainBars();
-                configuration.WallEdgeBars ??= new WallEdgeBars();
-                configuration.WallDiagBars ??= new WallDiagBars();
-                configuration.WallUStirrups ??= new WallUStirrups();
-                configuration.WallConnections ??= new WallConnections();
-                configuration.WallAdditionalBars ??= new WallAdditionalBars();
-                configuration.WallFabricSheets ??= new WallFabricSheets();
+                if (configuration.CommonSettings == null)
+                    configuration.CommonSettings = new WallCommonSettings();
+                if (configuration.WallMainBars == null)
+                    configuration.WallMainBars = new WallMainBars();
+                if (configuration.WallEdgeBars == null)
+                    configuration.WallEdgeBars = new WallEdgeBars();
+                if (configuration.WallDiagBars == null)
+                    configuration.WallDiagBars = new WallDiagBars();
+                if (configuration.WallUStirrups == null)
+                    configuration.WallUStirrups = new WallUStirrups();
+                if (configuration.WallConnections == null)
+                    configuration.WallConnections = new WallConnections();
+                if (configuration.WallAdditionalBars == null)
+                    configuration.WallAdditionalBars = new WallAdditionalBars();
+                if (configuration.WallFabricSheets == null)
+                    configuration.WallFabricSheets = new WallFabricSheets();
             }
             configuration.Version = WallReinforcementConfiguration.CurrentVersion;
         }

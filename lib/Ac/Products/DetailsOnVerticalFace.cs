@@ -11,12 +11,11 @@ namespace Ac.Products.Framing.Framing_Dimensioning
         {
             UIDocument = uiDocument;
             DetailSymbol = detailSymbol;
-            Text = "Details on Vertical Face";
         }
 
         public UIDocument UIDocument { get; }
 
         /// <summary>The detail type that is inserted.</summary>
-        public FamilySymbol DetailSymbol { get; set; }
+        public FamilySymbol DetailSymbol { get; }
     }
 }

@@ -9,9 +9,9 @@ namespace JaldaTor.DataAnalytics.GoogleAnalytics
         /// <summary>Tracks the window's opening and, when asked, its closing.</summary>
         public static void AttachGATrakcingToWindow(Window window, bool trackClosing)
         {
-            window.Loaded += (_, _) => TelemetryEvent.Create(window.GetType().Name, "Opened", 1);
+            window.Loaded += (sender, e) => TelemetryEvent.Create(window.GetType().Name, "Opened", 1);
             if (trackClosing)
-                window.Closed += (_, _) => TelemetryEvent.Create(window.GetType().Name, "Closed", 1);
+                window.Closed += (sender, e) => TelemetryEvent.Create(window.GetType().Name, "Closed", 1);
         }
     }
 }

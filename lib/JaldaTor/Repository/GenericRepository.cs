@@ -4,20 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using JaldaTor.Repository.Configuration;
 
-namespace JaldaTor.Repository.Configuration
-{
-    /// <summary>A named configuration that is saved as XML.</summary>
-    public interface IXmlConfiguration
-    {
-        string ConfigurationName { get; set; }
-    }
-
-    /// <summary>A configuration that a repository keeps.</summary>
-    public interface IXmlConfigurationWithPersistance<T>
-    {
-    }
-}
-
 namespace JaldaTor.Repository.Repositories.Implementations
 {
     /// <summary>Configurations kept as one XML file each in a folder.</summary>

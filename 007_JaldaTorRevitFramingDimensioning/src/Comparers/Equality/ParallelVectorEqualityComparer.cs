@@ -18,11 +18,15 @@ public class ParallelVectorEqualityComparer : IEqualityComparer<XYZ>
 
     public int GetHashCode(XYZ vector)
     {
-        // Both senses of a direction hash alike: the unit vector is turned so that its first
-        // non-zero coordinate is positive.
+        // Both senses of a direction hash alike: the unit vector is turned so that its coordinate
+        // of largest magnitude is positive (a tiny coordinate would flip the sign of near-equal directions).
         var unit = vector.Normalize();
-        var first = Math.Abs(unit.X) > Tolerance ? unit.X : Math.Abs(unit.Y) > Tolerance ? unit.Y : unit.Z;
-        if (first < 0)
+        var largest = unit.X;
+        if (Math.Abs(unit.Y) > Math.Abs(largest))
+            largest = unit.Y;
+        if (Math.Abs(unit.Z) > Math.Abs(largest))
+            largest = unit.Z;
+        if (largest < 0)
             unit = unit.Negate();
         return (Math.Round(unit.X, 4) + 0.0, Math.Round(unit.Y, 4) + 0.0, Math.Round(unit.Z, 4) + 0.0).GetHashCode();
     }

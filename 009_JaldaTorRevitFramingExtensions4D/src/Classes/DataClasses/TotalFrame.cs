@@ -103,7 +103,6 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses
 
     public class BracingGroup
     {
-        public string Name { get; set; }
         public List<BracingGroupSegment> Segments { get; set; } = new List<BracingGroupSegment>();
     }
 

@@ -62,6 +62,6 @@ namespace JaldaTor.Revit.InsertExtensions.Model.Base
         }
 
         private static bool Within(Line line, double along) =>
-            !line.IsBound || (along > -Tolerance && along < line.Length + Tolerance);
+            along > -Tolerance && along < line.Length + Tolerance;
     }
 }

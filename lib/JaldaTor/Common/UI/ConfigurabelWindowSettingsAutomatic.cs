@@ -14,7 +14,7 @@ namespace JaldaTor.Common.UI
         public static void BindWindowSettingsToFile(Window window, string fileName, bool keepSize, bool keepPlace)
         {
             var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "JaldaTor", fileName);
-            window.SourceInitialized += (_, _) =>
+            window.SourceInitialized += (sender, e) =>
             {
                 if (!File.Exists(path))
                     return;
@@ -32,7 +32,7 @@ namespace JaldaTor.Common.UI
                     window.Top = Read("Top", window.Top);
                 }
             };
-            window.Closed += (_, _) =>
+            window.Closed += (sender, e) =>
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 new XElement("WindowSettings",

@@ -10,13 +10,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Studs
     /// <summary>Creates studs by the custom layout of the frame's manager.</summary>
     public class StudsCreatorCustom : IStudsCreator
     {
-        private readonly WallFramingManager _frameManager;
-        private readonly FrameBoxes _frameBoxes;
-
         public StudsCreatorCustom(WallFramingManager frameManager, FrameBoxes frameBoxes)
         {
-            _frameManager = frameManager;
-            _frameBoxes = frameBoxes;
         }
     }
 }

@@ -12,11 +12,9 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
     {
         public PartOrSheathingConfigurationTreeWindowVM(Document doc, T configuration)
         {
-            Document = doc;
             Configuration = configuration;
         }
 
-        public Document Document { get; }
         public T Configuration { get; }
     }
 }

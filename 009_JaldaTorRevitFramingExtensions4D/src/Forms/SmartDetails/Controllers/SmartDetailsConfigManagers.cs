@@ -16,7 +16,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Controllers
     {
         public ConfigManagerSettings(SmartDetailsConfigurationType configType, UIApplication uiApp, TreeConfigMainWindow window, Document doc, bool isUpdate,
             List<SmartDetailHost> selectedElements, SmartDetailsConfiguration externalConfigFromElement, bool isOneUpdate, bool canBeModless, ActionExecutor actionExecutor)
-            : base(GetRepository(configType), c => new DetailsConfigurationTreeWindowVM(c), window, doc, externalConfigFromElement?.ConfigurationName ?? "")
+            : base(GetRepository(configType), configuration => new DetailsConfigurationTreeWindowVM(), window, doc, externalConfigFromElement?.ConfigurationName ?? "")
         {
         }
 

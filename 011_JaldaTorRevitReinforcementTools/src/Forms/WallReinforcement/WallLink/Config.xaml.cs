@@ -11,12 +11,9 @@ namespace JaldaTor.Revit.ReinforcementTools.Forms.WallReinforcement.WallLink
         public Config(Document document, ReinforcementHostTypesConfig config, HostObjectAttrbutesAndLayerInfo selectedType)
         {
             InitializeComponent();
-            Document = document;
             HostTypesList.ItemsSource = config.HostTypes;
             HostTypesList.SelectedItem = selectedType;
         }
-
-        public Document Document { get; }
 
         public void SetTitle(string title) => Title = title;
 

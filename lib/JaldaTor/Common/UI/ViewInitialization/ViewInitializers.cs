@@ -1,5 +1,4 @@
 using System.Windows;
-using JaldaTor.Common.UI.ViewInitialization;
 
 namespace JaldaTor.Common.UI.ViewInitialization
 {
@@ -7,16 +6,5 @@ namespace JaldaTor.Common.UI.ViewInitialization
     public interface IViewInitializer
     {
         void InitializeView(Window window);
-    }
-}
-
-namespace JaldaTor.Common.UI.ViewInitialization.ViewInitiliazers
-{
-    /// <summary>Leaves the window as it is.</summary>
-    public class EmptyViewInitializer : IViewInitializer
-    {
-        public void InitializeView(Window window)
-        {
-        }
     }
 }

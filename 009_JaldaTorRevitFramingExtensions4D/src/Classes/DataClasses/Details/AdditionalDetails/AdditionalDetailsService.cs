@@ -25,7 +25,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.Details.Additio
             {
                 case LocationPoint point:
                     return point.Point;
-                case LocationCurve curve when curve.Curve.IsBound:
+                case LocationCurve curve:
                     return (curve.Curve.GetEndPoint(0) + curve.Curve.GetEndPoint(1)) / 2;
                 default:
                     return XYZ.Zero;

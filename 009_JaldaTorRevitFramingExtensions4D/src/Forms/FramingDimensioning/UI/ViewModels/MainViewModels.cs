@@ -21,11 +21,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMo
     /// <summary>Edits the dimensioning configurations; they are loaded once the window is shown.</summary>
     public class DimensionConfigurationMainViewModel : ViewModelBase
     {
-        public bool IsLoaded { get; private set; }
-
         public virtual void Load()
         {
-            IsLoaded = true;
         }
     }
 }

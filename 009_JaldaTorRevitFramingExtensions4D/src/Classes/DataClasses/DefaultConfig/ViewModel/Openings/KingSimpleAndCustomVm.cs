@@ -6,6 +6,6 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
     public class KingSimpleAndCustomVm
     {
         /// <summary>For settings of an element that does not exist yet: no element belongs to it.</summary>
-        public static WeakFunc<string, bool> GetNonExistingElementBelongs() => new WeakFunc<string, bool>(_ => false);
+        public static WeakFunc<string, bool> GetNonExistingElementBelongs() => new WeakFunc<string, bool>(uniqueId => false);
     }
 }
