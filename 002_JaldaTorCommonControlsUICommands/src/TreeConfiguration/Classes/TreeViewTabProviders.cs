@@ -63,23 +63,8 @@ namespace JaldaTor.CommonControls.UI.TreeConfiguration.Classes
     public class TreeViewTabProviderWithAddRemove : TreeViewTabProviderBase
     {
         public TreeViewTabProviderWithAddRemove(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction, WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction)
-            : this(addTabAction, removeTabAction, null, null)
         {
         }
-
-        public TreeViewTabProviderWithAddRemove(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction, WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction,
-            WeakFunc<bool> canAddTab, WeakFunc<bool> canRemoveTab)
-        {
-            AddTabAction = addTabAction;
-            RemoveTabAction = removeTabAction;
-            CanAddTab = canAddTab;
-            CanRemoveTab = canRemoveTab;
-        }
-
-        public WeakAction<TreeViewTabProviderWithAddRemove> AddTabAction { get; }
-        public WeakAction<TreeViewTabProviderWithAddRemove> RemoveTabAction { get; }
-        public WeakFunc<bool> CanAddTab { get; }
-        public WeakFunc<bool> CanRemoveTab { get; }
     }
 
     /// <summary>

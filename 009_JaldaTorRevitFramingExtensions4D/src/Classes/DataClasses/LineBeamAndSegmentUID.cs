@@ -11,12 +11,10 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses
             SegmentLine = segmentLine;
             SegmentUid = segmentUid;
             SegmentBeam = segmentBeam;
-            StudType = studType;
         }
 
         public Line SegmentLine { get; set; }
         public string SegmentUid { get; set; }
         public FamilyInstance SegmentBeam { get; set; }
-        public StudType StudType { get; set; }
     }
 }

@@ -35,7 +35,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing
                 var beam = doc.GetElement(member.BeamUniqueId) as FamilyInstance;
                 if (settings?.OpeningSettings?.DontTakeBuildInPlace == true && beam != null && BeamCreator.IsBuildInPlace(beam))
                     continue;
-                result.Add(new LineBeamAndSegmentUID(line, member.SegmentUid, withBeams ? beam : null, member.StudType));
+                result.Add(new LineBeamAndSegmentUID(line, member.SegmentUid, withBeams ? beam : null));
             }
             return result;
         }

@@ -32,16 +32,11 @@ namespace JaldaTor.Wpf.Extensions.EventsHandlers.WeakAction
     public class WeakAction<T> : WeakDelegate
     {
         public WeakAction(Action<T> action) : base(action) { }
-
-        public void Execute(T parameter) => TryInvoke(new object[] { parameter }, out _);
     }
 
     public class WeakFunc<TResult> : WeakDelegate
     {
         public WeakFunc(Func<TResult> func) : base(func) { }
-
-        /// <summary>The function's result, or the default once its target is gone.</summary>
-        public TResult Execute() => TryInvoke(new object[0], out var result) ? (TResult)result : default;
     }
 
     public class WeakFunc<T, TResult> : WeakDelegate

@@ -8,7 +8,7 @@ namespace JaldaTor.Revit.FramingDimensioning.Forms.SmartDetails.VM.Tabs
     {
         public MouseMoveChangeImageTabBase(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction, WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction,
             WeakFunc<bool> canAddTab, WeakFunc<bool> canRemoveTab)
-            : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
+            : base(addTabAction, removeTabAction)
         {
         }
     }

@@ -8,10 +8,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelW
         public TextNoteGeneralSettingsWrapper(TextNoteGeneralSettings model, bool displayFullTextNoteSetting)
         {
             Model = model;
-            DisplayFullTextNoteSetting = displayFullTextNoteSetting;
         }
 
         public TextNoteGeneralSettings Model { get; }
-        public bool DisplayFullTextNoteSetting { get; }
     }
 }
