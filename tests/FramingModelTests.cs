@@ -310,9 +310,9 @@ namespace JaldaTor.Tests
             setter.CurrentIsPerpendicularSetNext(sloped, plate);
             Assert.True(plate.IsTConnectionStart && !plate.IsEndLeft);
             setter.NextIsPerpendicularSetCurrent(plate, vertical);
-            Assert.True(plate.IsTConnectionEnd && !plate.IsEndRight);
+            Assert.True(plate.IsEndRight && !plate.IsTConnectionEnd);
             setter.NextIsPerpendicularSetCurrent(plate, sloped);
-            Assert.True(plate.IsEndRight);
+            Assert.True(plate.IsTConnectionEnd);
 
             // Rotated by the slope, the sloped side stands square to its own bottom-to-top direction.
             var bySlope = LeftRightSetterFactory.Create(true, true, P(0, 1, 1), false, true, true);
@@ -337,6 +337,12 @@ namespace JaldaTor.Tests
             Assert.Equal("Plan 11", view.Name);
             var logged = Assert.Single(AssemblyErrorLoger.Items);
             Assert.Equal((ReportItemType.error, view.Id, "The view could not be named \"Plan 1\"."), (logged.Type, logged.ElementId, logged.Message));
+
+            // Without retries a name in use throws: false, logged, the view keeps its name.
+            AssemblyErrorLoger.Items.Clear();
+            Assert.False(item.SetViewName(view, "Plan 1"));
+            Assert.Equal("Plan 11", view.Name);
+            Assert.Single(AssemblyErrorLoger.Items);
 
             Assert.Equal("The view could not be named \"{0}\".", LocalizationUtils.GetValueFromFramingExtensions4dResources("warnSettingAssemblyViewNameFailed", "x"));
             Assert.Equal("fallback", LocalizationUtils.GetValueFromFramingExtensions4dResources("noSuchKey", "fallback"));

@@ -26,7 +26,7 @@ namespace JaldaTor.Tests
             source.PropertyChanged += (sender, e) => senders.Add((sender, e.PropertyName));
             source.JoinItemDefinition = joinItem;
             joinItem.OnPropertyChanged("Offset");
-            Assert.Equal(new[] { ((object)joinItem, "Offset") }, senders);
+            Assert.Equal(new[] { ((object)source, "Offset") }, senders);
 
             var fromJoin = new CustomItemInConfig(new CustomJoinItemWithType { TypeDefinition = new SerializedTypeByDepth { TypeName = "Bar 8" }, JoinItemDefinition = joinItem });
             Assert.Same(joinItem, fromJoin.JoinItemDefinition);

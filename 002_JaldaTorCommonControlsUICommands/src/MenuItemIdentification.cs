@@ -29,8 +29,8 @@ namespace JaldaTor.CommonControls.UI.Commands
         public bool Equals(MenuItemIdentification other)
         {
             // Only Uid decides equality; Name and Priority are ignored. A null other yields false,
-            // and two entries with null Uid both hash to 0 and match.
-            return GetHashCode() == other?.GetHashCode();
+            // and two entries with null Uid match.
+            return other != null && Uid == other.Uid;
         }
 
         public override int GetHashCode()

@@ -39,6 +39,7 @@ public static class TreeConfigWindowHelper
         window.Resources.MergedDictionaries.Add(tbd);
         window.Resources.MergedDictionaries.Add(markingTemplates);
         window.Resources.MergedDictionaries.Add(numberingTemplates);
+        window.Resources.MergedDictionaries.Add(sla);
     }
 
     /// <summary>

@@ -34,6 +34,8 @@ namespace JaldaTor.Revit.ReinforcementTools.ReinforcementParameters
             get => _joinItemDefinition;
             set
             {
+                if (_joinItemDefinition != null)
+                    _joinItemDefinition.PropertyChanged -= JoinItemDefinitonInerPropertyChanged;
                 _joinItemDefinition = value;
                 AttachJoinedItemInnerPropertiesChangedEvent();
             }
@@ -58,9 +60,9 @@ namespace JaldaTor.Revit.ReinforcementTools.ReinforcementParameters
         }
         public void JoinItemDefinitonInerPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // Forwards the join item as sender, not this entry. A null e gives a null property
-            // name, which WPF reads as all properties changed.
-            PropertyChanged?.Invoke(sender, new PropertyChangedEventArgs(e?.PropertyName));
+            // Forwards with this entry as sender. A null e gives a null property name, which WPF
+            // reads as all properties changed.
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(e?.PropertyName));
         }
         private void AttachJoinedItemInnerPropertiesChangedEvent()
         {

@@ -35,9 +35,9 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Utils
         {
             if (setLeftRightInPerpendicularJoins)
             {
-                // Negated test: when next is not at 90 degrees, current ends as a right end; at 90
-                // it ends in a T-connection.
-                if (!MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
+                // Pitch of next is judged for the bottom or top side; at 90 degrees current ends
+                // as a right end, otherwise in a T-connection.
+                if (MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
                 {
                     current.IsEndRight = true;
                 }

@@ -74,11 +74,14 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop
             }
             catch
             {
-                ;
+                if (addErrorsToLog)
+                    AssemblyErrorLoger.Log(ReportItemType.error, view,
+                        string.Format(SmartAssembliesML.GetString(SmartAssemblies.warnSettingAssemblyViewNameFailed), viewNamePrefix + name));
+
+                return false;
             }
 
-            // This is also reached when the view is null, the combined name is blank, or anything
-            // outside the retry loop throws, because the outer catch swallows it.
+            // This is also reached when the view is null or the combined name is blank.
             return true;
         }
         #endregion

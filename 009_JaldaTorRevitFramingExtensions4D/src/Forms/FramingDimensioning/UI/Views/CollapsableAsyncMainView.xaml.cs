@@ -31,7 +31,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 
         public CollapsableAsyncMainView(AsyncMainViewModel viewModel, string title = null)
         {
-            // Kept so the title can be restored on expand, since collapsing clears it.
+            // Kept so the title can be restored on expand, since collapsing clears it; without one,
+            // the window's title at the first collapse is kept.
             _title = title;
             Preloader.Load();
             InitializeComponent();
@@ -100,12 +101,14 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
             base.OnApplyTemplate();
         }
         /// <summary>
-        /// The flag lets the collapse be reapplied after the first real resize. The button content
-        /// must be a XamlImage, or the icon change throws.
+        /// Before the start width is captured this only sets the flag, and the collapse is applied
+        /// after the first real resize. The button content must be a XamlImage, or the icon change
+        /// throws.
         /// </summary>
         public void SetStartAsCollapsed()
         {
             _startCollapsed = true;
+            if (_widthOnStart == 0) return;
 
             var btnCollapse = GetTemplateChild("btnCollapse");
             this.Width = _widthCollapsed;
@@ -142,6 +145,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
                 var button = (Button)sender;
                 var imageControl = button.Content as Wpf.Styles.Controls.XamlImage;
                 imageControl.SetResourceReference(Control.TemplateProperty, "Icon_ArrowsRight");
+                _title = _title ?? Title;
                 Title = "";
                 return;
             }
