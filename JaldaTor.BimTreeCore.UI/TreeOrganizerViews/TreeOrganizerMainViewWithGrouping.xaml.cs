@@ -6,52 +6,53 @@ using JaldaTor.Wpf.Preload;
 namespace JaldaTor.BimTreeCore.UI.TreeOrganizerViews
 {
 	/// <summary>
-	/// Логика взаимодействия для TreeOrganizerMainView.xaml
+	/// Логика взаимодействия для TreeOrganizerMainViewWithGrouping.xaml
 	/// </summary>
-	public partial class TreeOrganizerMainView : Window
+	public partial class TreeOrganizerMainViewWithGrouping : Window
 	{
-		public TreeOrganizerMainView()
+		public TreeOrganizerMainViewWithGrouping()
 		{
 			Preloader.Load();
 			Closing += ViewClosing;
 			Loaded += MainView_Loaded;
+
 			InitializeComponent();
 		}
+
+		
 
 		private void MainView_Loaded(object sender, RoutedEventArgs e)
 		{
 			WindowStateSettingsHelper.SetFormLocationByMouse(this);
-			((ViewModelBase)DataContext).ViewLoaded();
-			((ViewModelBase)DataContext).Close += CloseView;
+			((ViewModelBase) DataContext).ViewLoaded();
+			((ViewModelBase) DataContext).Close += CloseView;
 
-			// One-shot handler: Loaded can fire again, but placement must not repeat.
+			// Removed after the first run so the window is placed only once.
 			Loaded -= MainView_Loaded;
 		}
 
 		private void ViewClosing(object sender,
 			System.ComponentModel.CancelEventArgs e)
 		{
-			var vm = ((ViewModelBase)DataContext);
+			var vm = ((ViewModelBase) DataContext);
 			if (vm.CanClose())
 			{
-				// Detach before vm.CloseView so a Close raised there cannot call CloseView while
-				// closing.
+				// Unsubscribe first; otherwise a Close from the view model could re-enter
+				// CloseView mid-close.
 				vm.Close -= CloseView;
 				vm.CloseView();
 			}
 			else
 			{
+				// A refusing view model keeps the window open.
 				e.Cancel = true;
 			}
 		}
 
-		/// <summary>
-		/// Close handler of the view model; b becomes DialogResult.
-		/// </summary>
-		public void CloseView(bool b)
+		public void CloseView(bool dialogResult)
 		{
 			//ОСТОРОЖНО!!! в dialogResult null - это False!
-			DialogResult = b;
+			DialogResult = dialogResult;
 
 			((ViewModelBase)DataContext).Close -= CloseView;
 			Close();

@@ -50,10 +50,10 @@ namespace JaldaTor.BimTreeCore.UI.TreeOrganizerViews
 			}
 		}
 
-		public void CloseView(bool b)
+		public void CloseView(bool dialogResult)
 		{
 			//ОСТОРОЖНО!!! в dialogResult null - это False!
-			DialogResult = b;
+			DialogResult = dialogResult;
 
 			((ViewModelBase)DataContext).Close -= CloseView;
 			Close();
