@@ -10,10 +10,10 @@ namespace JaldaTor.Revit.Extentions.Forms {
         public FailureProcessingResult PreprocessFailures( FailuresAccessor failuresAccessor ) {
             var failureMessages = failuresAccessor.GetFailureMessages();
             foreach ( var failureMessageAccessor in failureMessages ) {
-                var allowedFailureResolutionTypes = failuresAccessor.GetAttemptedResolutionTypes(failureMessageAccessor);
+                var attemptedResolutionTypes = failuresAccessor.GetAttemptedResolutionTypes(failureMessageAccessor);
                 // Three or more attempted resolutions means Revit keeps retrying without clearing
                 // this failure, so it stops here instead of looping.
-                if ( allowedFailureResolutionTypes.Count >= 3 ) {
+                if ( attemptedResolutionTypes.Count >= 3 ) {
                     TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
                     return FailureProcessingResult.ProceedWithRollBack;
                 }

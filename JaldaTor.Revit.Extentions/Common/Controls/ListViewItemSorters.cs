@@ -63,10 +63,10 @@ namespace JaldaTor.Revit.Extentions.Common.Controls
     /// </summary>
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass x, ListViewFieldsOrderListClass y)
         {
             // Null entries are not handled; a null row throws here.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return x.defaultIndex.CompareTo(y.defaultIndex);
         }
     }
 
