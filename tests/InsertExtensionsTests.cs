@@ -48,7 +48,7 @@ namespace JaldaTor.Tests
         class Finder : CachedIntersectionFinder
         {
             public Finder(IElementSearcher searcher) : base(new ElementHost(null), new SDRule(), searcher) { }
-            public List<Tuple<Element, Transform, Line, XYZ, Line>> Find(Line line) => GetIntesectingElements(line, new List<Plane>(), new List<XYZ>()).ToList();
+            public List<Tuple<Element, Transform, Line, XYZ, Line>> Find(Line line) => GetIntersectingElements(line, new List<Plane>(), new List<XYZ>()).ToList();
             public List<Tuple<Element, Transform>> Around() => GetIntersectingElementsLight().ToList();
         }
 

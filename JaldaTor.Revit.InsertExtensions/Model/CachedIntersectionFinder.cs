@@ -22,7 +22,7 @@ namespace JaldaTor.Revit.InsertExtensions.Model
         {
         }
 
-        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
+        protected override IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
             // The arguments are used only on the first call. Later calls return that first result
             // even when the line, planes or directions differ.
@@ -30,7 +30,7 @@ namespace JaldaTor.Revit.InsertExtensions.Model
             {
                 // ToList runs the search once. An empty result is still a non-null list, so it is
                 // cached too.
-                _cachedAroundElements = base.GetIntesectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
+                _cachedAroundElements = base.GetIntersectingElements(intersectionLine, elementPlanes, intersectionSearchDirections).ToList();
             }
             return _cachedAroundElements;
         }

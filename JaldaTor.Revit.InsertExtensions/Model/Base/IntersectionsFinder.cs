@@ -27,7 +27,7 @@ namespace JaldaTor.Revit.InsertExtensions.Model.Base
         /// element, its transform, its line in the host's model, the meeting point and the
         /// intersection line.
         /// </summary>
-        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntesectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
+        protected virtual IEnumerable<Tuple<Element, Transform, Line, XYZ, Line>> GetIntersectingElements(Line intersectionLine, List<Plane> elementPlanes, List<XYZ> intersectionSearchDirections)
         {
             foreach (var (element, transform) in GetIntersectingElementsLight())
             {
