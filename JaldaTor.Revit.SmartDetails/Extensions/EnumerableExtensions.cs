@@ -10,11 +10,11 @@ namespace JaldaTor.Revit.SmartDetails.Extensions
 		/// Throws InvalidOperationException on an empty sequence; ties keep the earlier item
 		/// because of &gt;=.
 		/// </summary>
-		public static T GetMax<T, TCompare>(this IEnumerable<T> sequence, Func<T, TCompare> comparer)
+		public static T GetMax<T, TCompare>(this IEnumerable<T> sequence, Func<T, TCompare> keySelector)
 			where TCompare : IComparable<TCompare> =>
 			sequence.Aggregate(
 				(i1, i2)
-					=> comparer(i1).CompareTo(comparer(i2)) >= 0
+					=> keySelector(i1).CompareTo(keySelector(i2)) >= 0
 						   ? i1
 						   : i2);
 	}
