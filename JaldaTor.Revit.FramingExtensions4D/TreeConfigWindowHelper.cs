@@ -18,11 +18,11 @@ public static class TreeConfigWindowHelper
         var partConfigTemplateDictionary = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\View\\TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var customJoinVmTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Joins\\CustomFramingJoins\\ViewModel\\CustomJoinVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var hipValleyReferenceInput = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Roof\\HipValley\\HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        var tbd = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        var framingDimensioningTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var markingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\CNC\\MarkingConfig\\Templates.xaml", UriKind.RelativeOrAbsolute) };
         var numberingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Mark\\NumberingSetup\\View\\NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
 
-        var sla = new ResourceDictionary()
+        var trussMemberMarkTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
         };
@@ -36,10 +36,10 @@ public static class TreeConfigWindowHelper
         window.Resources.MergedDictionaries.Add(partConfigTemplateDictionary);
         window.Resources.MergedDictionaries.Add(customJoinVmTemplates);
         window.Resources.MergedDictionaries.Add(hipValleyReferenceInput);
-        window.Resources.MergedDictionaries.Add(tbd);
+        window.Resources.MergedDictionaries.Add(framingDimensioningTabTemplates);
         window.Resources.MergedDictionaries.Add(markingTemplates);
         window.Resources.MergedDictionaries.Add(numberingTemplates);
-        window.Resources.MergedDictionaries.Add(sla);
+        window.Resources.MergedDictionaries.Add(trussMemberMarkTemplates);
     }
 
     /// <summary>
@@ -48,11 +48,11 @@ public static class TreeConfigWindowHelper
     /// </summary>
     public static void SetTrussNumberingTemplateDictionaries(TreeConfigMainWindow window)
     {
-        var sla = new ResourceDictionary()
+        var trussMemberMarkTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\TrussRT\\TrussMemberMark\\View\\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
         };
 
-        window.Resources.MergedDictionaries.Add(sla);
+        window.Resources.MergedDictionaries.Add(trussMemberMarkTemplates);
     }
 }

@@ -6,36 +6,36 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Library
 {
     public class CustomLoadFamilyDefaultPath : ILibraryPathManager
     {
-        private readonly Application _controlledApp;
-        private readonly ControlledApplication _contrl;
+        private readonly Application _application;
+        private readonly ControlledApplication _controlledApp;
         /// <summary>
         /// This label is the key under which this add-in's library folder is stored.
         /// </summary>
         private readonly string _libraryDescription = ConfigAppDomain.GetComponentDisplayName() + " " + GLOBAL_PARAMETERS.CONF_PREFIX;
 
-        public CustomLoadFamilyDefaultPath(Application controlledApp)
+        public CustomLoadFamilyDefaultPath(Application application)
         {
-            _controlledApp = controlledApp;
+            _application = application;
         }
         public CustomLoadFamilyDefaultPath(ControlledApplication controlledApp)
         {
-            _contrl = controlledApp;
+            _controlledApp = controlledApp;
 
         }
         public void SetAsFirst(string path)
         {
-            IDictionary<string, string> coll = GetPaths(); 
+            IDictionary<string, string> paths = GetPaths(); 
 
             // Add throws if the label is already a key, so the earlier entry under this label is
             // removed first.
-            if (coll.ContainsKey(_libraryDescription))
+            if (paths.ContainsKey(_libraryDescription))
             {
-                coll.Remove(_libraryDescription);
+                paths.Remove(_libraryDescription);
             }
 
-            coll.Add(_libraryDescription, path);
+            paths.Add(_libraryDescription, path);
 
-            SetPaths(coll);
+            SetPaths(paths);
         }
 
         public void Remove()
@@ -47,25 +47,25 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Library
         /// </summary>
         private void SetPaths(IDictionary<string, string> libraryPaths)
         {
-            if (_controlledApp != null)
+            if (_application != null)
             {
-                _controlledApp?.SetLibraryPaths(libraryPaths);
+                _application?.SetLibraryPaths(libraryPaths);
             }
             else
             {
-                _contrl?.SetLibraryPaths(libraryPaths);
+                _controlledApp?.SetLibraryPaths(libraryPaths);
             }
         }
 
         private IDictionary<string, string> GetPaths()
         {
-            if (_controlledApp != null)
+            if (_application != null)
+            {
+                return _application.GetLibraryPaths();
+            }
+            else if (_controlledApp != null)
             {
                 return _controlledApp.GetLibraryPaths();
-            }
-            else if (_contrl != null)
-            {
-                return _contrl.GetLibraryPaths();
             }
             else
             {

@@ -21,11 +21,11 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop
                 {
                     if (tryToSetOtherNameIfFailedToSetPassedOne)
                     {
-                        string name2 = name;
+                        string candidateName = name;
                         // Trailing digits are stripped for the alternatives, e.g. "Section 12"
                         // becomes "Section ", which is then tried as "Section 1", "Section 2".
-                        string name3 = name2;
-                        while (name3.Length > 0 && Char.IsDigit(name3[name3.Length - 1])) name3 = name3.Substring(0, name3.Length - 1);
+                        string baseName = candidateName;
+                        while (baseName.Length > 0 && Char.IsDigit(baseName[baseName.Length - 1])) baseName = baseName.Substring(0, baseName.Length - 1);
 
                         // There are at most 50 attempts, and the loop simply ends if none of them
                         // take effect.
@@ -34,14 +34,14 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop
 
                             try
                             {
-                                view.SetViewName(viewNamePrefix + name2);
+                                view.SetViewName(viewNamePrefix + candidateName);
 
-                                if (view.GetViewName() == viewNamePrefix + name2) break;
+                                if (view.GetViewName() == viewNamePrefix + candidateName) break;
                                 //append space and digit, if too many elements with same name already exists
                                 else
                                 {
-                                    if (name3[name3.Length - 1] != ' ') name3 += " ";
-                                    name2 = name3 + i;
+                                    if (baseName[baseName.Length - 1] != ' ') baseName += " ";
+                                    candidateName = baseName + i;
                                     continue;
                                 }
                             }
@@ -49,7 +49,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.WorkShop
                             {
                                 // After a throw, the counter is appended straight onto the
                                 // original name, e.g. "Plan" becomes "Plan3".
-                                name2 = name + i;
+                                candidateName = name + i;
                                 continue;
                             }
                         }

@@ -10,10 +10,10 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
         /// <summary>
         /// Gets the caption of the marking layer type.
         /// </summary>
-        /// <param name="offsetType">The marking layer type.</param>
+        /// <param name="layerType">The marking layer type.</param>
         /// <returns>The caption of the marking layer type.</returns>
-        public static string GetCaption(this MarkingLayerType offsetType) {
-            switch (offsetType) {
+        public static string GetCaption(this MarkingLayerType layerType) {
+            switch (layerType) {
                 case MarkingLayerType.VerticalNailers_Nr1:
                     // The English text is passed as the fallback for when the key has no localized
                     // entry, so renaming the key silently falls back to English.
@@ -31,12 +31,12 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
         /// <summary>
         /// Gets the position number of the marking layer type.
         /// </summary>
-        /// <param name="offsetType">The marking layer type.</param>
+        /// <param name="layerType">The marking layer type.</param>
         /// <returns>The position number of the marking layer type.</returns>
-        public static string GetPossition(this MarkingLayerType offsetType) {
+        public static string GetPossition(this MarkingLayerType layerType) {
             // Position numbers must stay in step with the Nr suffix of each enum member; any other
             // value yields "-".
-            switch (offsetType) {
+            switch (layerType) {
                 case MarkingLayerType.VerticalNailers_Nr1:
                     return "1";
                 case MarkingLayerType.HorizontalNailers_Nr2:

@@ -4,8 +4,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
     /// in the CNC export settings.
     /// </summary>
     public static class SidingTrimmingTypeUtils {
-        public static string GetCaption(this SidingTrimmingType offsetType) {
-            switch (offsetType) {
+        public static string GetCaption(this SidingTrimmingType trimmingType) {
+            switch (trimmingType) {
                 case SidingTrimmingType.OpeningTopEdge_Nr1:
                 // Each caption is looked up by resource key, with the English text passed as the
                 // fallback.
@@ -39,8 +39,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.CNC.ExportConfig {
             }
         }
 
-        public static string GetPosition(this SidingTrimmingType offsetType) {
-            switch (offsetType) {
+        public static string GetPosition(this SidingTrimmingType trimmingType) {
+            switch (trimmingType) {
                 case SidingTrimmingType.OpeningTopEdge_Nr1:
                     return "1";
 

@@ -15,7 +15,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// <summary>
         /// Stud type defaults to INVALID and the joint item to null when callers omit them.
         /// </summary>
-        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam,double gap,StudType typeOStud = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam,typeOStud)
+        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam,double gap,StudType studType = StudType.INVALID, ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam,studType)
         {
             CustomItemRepresentingBeam = item;
             Gap = gap;

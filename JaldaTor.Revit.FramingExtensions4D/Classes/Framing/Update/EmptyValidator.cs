@@ -9,7 +9,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Update
     public class EmptyValidator : IOpeningCurveValidator
     {
         /// <inheritdoc />
-        public bool IsCurveValidForFrame(Curve c)
+        public bool IsCurveValidForFrame(Curve curve)
         {
             return true;
         }

@@ -4,7 +4,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Update
 {
     public class PlannarFaceData
     {
-        private Transform _t;
+        private Transform _transform;
         private XYZ _normal;
         private XYZ _origin;
 

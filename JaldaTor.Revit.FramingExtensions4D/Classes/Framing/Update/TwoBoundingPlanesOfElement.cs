@@ -21,10 +21,10 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Update
         /// Argument order decides which face is Side1; neither is checked for null, and both stay
         /// settable afterwards.
         /// </summary>
-        public TwoBoundingPlanesOfElement(PlannarFaceData pfd1, PlannarFaceData pfd2)
+        public TwoBoundingPlanesOfElement(PlannarFaceData side1, PlannarFaceData side2)
         {
-            Side1 = pfd1;
-            Side2 = pfd2;
+            Side1 = side1;
+            Side2 = side2;
         }
     }
 }

@@ -17,10 +17,10 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.SmartDetails.Model
         public SmartDetailHost DetailAsHostForOtherDetailsInfo;
         public InsertedSmartDetailsByConfig DetailsInsertionGroupInHost;
 
-        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost hostInfoInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo)
+        public InsertedDetailAndHost(IEInfo detailInfo, SmartDetailHost detailHostInfo, InsertedSmartDetailsByConfig detailsInsertionGroupInHost, Element detail, SmartDetailHost detailAsHostForOtherDetailsInfo)
         {
             DetailInfo = detailInfo;
-            DetailHostInfo = hostInfoInfo;
+            DetailHostInfo = detailHostInfo;
             DetailsInsertionGroupInHost = detailsInsertionGroupInHost;
             Detail = detail;
             DetailAsHostForOtherDetailsInfo = detailAsHostForOtherDetailsInfo;

@@ -5,6 +5,6 @@ namespace JaldaTor.Revit.FramingExtensions4D.Interfaces.Framing.Creation
     /// <summary>Decides whether an opening's outline curve is framed.</summary>
     public interface IOpeningCurveValidator
     {
-        bool IsCurveValidForFrame(Curve c);
+        bool IsCurveValidForFrame(Curve curve);
     }
 }

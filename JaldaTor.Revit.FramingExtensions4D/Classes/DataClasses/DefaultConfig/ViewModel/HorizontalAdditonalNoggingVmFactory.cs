@@ -28,18 +28,15 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
         public static NoggingBlockVm CreateStandard(AdditionalElementCreateData settings, TotalFrame frame, CommonControls.Filtering.Implementations.Persistance.TypesFilter typesFilter, bool extendEndsEnabled,
             Autodesk.Revit.DB.Document doc, FormShowReason formShowReason, Prism.Events.IEventAggregator eventAggregator)
         {
-            // Passed unchanged to the block; this factory always sets it to false.
-            bool flag = false;
             // The frame's configuration type is passed twice, once to the block and once to its
             // HorAdditionalElementVM, so both must agree. The element-belongs value comes from
             // GetNonExistingElementBelongs because the block is not yet an existing element; the
             // two leading nulls and the NoggingVm null mean no parent nogging is linked.
-            NoggingBlockVm result = new NoggingBlockVm(null, null, settings.NoggingSettings.Block, extendEndsEnabled, StudType.Nogging, TotalFrameExtensionMethods.GetConfigurationType(frame), flag,
-                typesFilter, doc, TypeOfNogging.HorizontalAdditional, eventAggregator, KingSimpleAndCustomVm.GetNonExistingElementBelongs(), (NoggingVm)null, new HorAdditionalElementVM(settings, typesFilter, frame.CommonWallFrameInfo.ToolsSettings.EnableFormulasForWoodElements, TotalFrameExtensionMethods.GetConfigurationType(frame), frame)
+            return new NoggingBlockVm(null, null, settings.NoggingSettings.Block, extendEndsEnabled, StudType.Nogging, TotalFrameExtensionMethods.GetConfigurationType(frame), isReadOnly: false,
+                typesFilter, doc, TypeOfNogging.HorizontalAdditional, eventAggregator, KingSimpleAndCustomVm.GetNonExistingElementBelongs(), null, new HorAdditionalElementVM(settings, typesFilter, frame.CommonWallFrameInfo.ToolsSettings.EnableFormulasForWoodElements, TotalFrameExtensionMethods.GetConfigurationType(frame), frame)
             {
                 showReason = formShowReason
             }, null);
-            return result;
         }
 
     }

@@ -80,19 +80,19 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
       // replacement set.
       if (BaseImagePath.Contains("NonSheathingParts"))
       {
-        var tst = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\Images";
+        var nonSheathingImagesPath = "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\Images";
 
         if (GLOBAL_STATE.FRAME_HOST_TYPE == Enums.FrameHostType.Floor)
         {
           if (GLOBAL_STATE.IsSteelTool())
-            return BaseImagePath.Replace(tst,
+            return BaseImagePath.Replace(nonSheathingImagesPath,
               "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesFloorMetal");
-          return BaseImagePath.Replace(tst,
+          return BaseImagePath.Replace(nonSheathingImagesPath,
             "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesFloorWood");
         }
 
         else if (GLOBAL_STATE.IsSteelTool())
-          return BaseImagePath.Replace(tst,
+          return BaseImagePath.Replace(nonSheathingImagesPath,
             "pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\ImagesM");
       }
       else
