@@ -24,8 +24,8 @@ namespace JaldaTor.Revit.ReinforcementTools
         public static Result ShowWallLinkWindow(UIDocument uiDoc, string windowTitle, System.Func<Document, ReinforcementHostTypesConfig> getLinkInfoCallback)
         {
 
-            Result Result = Result.Failed;
-            var shareParamInfo = getLinkInfoCallback(uiDoc.Document);
+            Result result = Result.Failed;
+            var hostTypesConfig = getLinkInfoCallback(uiDoc.Document);
 
             var selectedElements = SelectionUtils.GetElementsFromSelection(uiDoc);
             RebarHost.ViewModelHybrid.HostObjectAttrbutesAndLayerInfo selectedLinkTypeinfo = null;
@@ -33,29 +33,29 @@ namespace JaldaTor.Revit.ReinforcementTools
             // Only the first selected element is used for preselection, and only when it is a
             // Wall; otherwise the dialog opens with nothing preselected.
             if (selectedElements.Count > 0 && selectedElements[0] is Wall)
-                selectedLinkTypeinfo = shareParamInfo.FindInConfig((selectedElements[0] as Wall).WallType);
+                selectedLinkTypeinfo = hostTypesConfig.FindInConfig((selectedElements[0] as Wall).WallType);
 
-            Config Window = new Config(uiDoc.Document, shareParamInfo, selectedLinkTypeinfo);
-            Window.SetTitle(windowTitle);
+            Config window = new Config(uiDoc.Document, hostTypesConfig, selectedLinkTypeinfo);
+            window.SetTitle(windowTitle);
 
 
             // All three link dialogs share one settings file, so size and position saved by one
             // apply to the others.
-            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(Window, "HostLinkWindowSettings.xml", true, true);
+            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(window, "HostLinkWindowSettings.xml", true, true);
 
 
 
-            Ga4TrackerHelper.AttachGATrakcingToWindow(Window, true);
-            var dialogResult = Window.ShowDialog();
+            Ga4TrackerHelper.AttachGATrakcingToWindow(window, true);
+            var dialogResult = window.ShowDialog();
             if (dialogResult.HasValue && dialogResult.Value == true)
             {
-                Result = Result.Succeeded;
+                result = Result.Succeeded;
             }
 
             // The framing form is refreshed whether or not the dialog was confirmed.
             var framingsCoordinator = FramingServices.MultiHostFramingService;
             framingsCoordinator.RefreshCheckFreamingsForm(uiDoc.Document);
-            return Result;
+            return result;
 
         }
 
@@ -66,30 +66,30 @@ namespace JaldaTor.Revit.ReinforcementTools
         public static Result ShowBeamLinkWindow(UIDocument uiDoc, string windowTitle, System.Func<Document, StructuralType, RebarHostTypesConfig> getLinkInfoCallback)
         {
 
-            Result Result = Result.Failed;
-            StructuralType selType = StructuralType.Beam;
-            var shareParamInfo = getLinkInfoCallback(uiDoc.Document, selType);
+            Result result = Result.Failed;
+            StructuralType structuralType = StructuralType.Beam;
+            var hostTypesConfig = getLinkInfoCallback(uiDoc.Document, structuralType);
             var selectedElements = SelectionUtils.GetElementsFromSelection(uiDoc);
             RebarHost.ViewModel.RebarHostAndConfigInfoVM selectedLinkTypeinfo = null;
 
             // Preselection only applies when the first selected element is a FamilyInstance; any
             // other element leaves it null.
             if (selectedElements.Count > 0 && selectedElements[0] is FamilyInstance)
-                selectedLinkTypeinfo = shareParamInfo.FindInConfig(selectedElements[0] as FamilyInstance);
+                selectedLinkTypeinfo = hostTypesConfig.FindInConfig(selectedElements[0] as FamilyInstance);
 
-            LinkWindow Window = new LinkWindow(shareParamInfo, selectedLinkTypeinfo);
-            Window.SetTitle(windowTitle);
+            LinkWindow window = new LinkWindow(hostTypesConfig, selectedLinkTypeinfo);
+            window.SetTitle(windowTitle);
 
-            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(Window, "HostLinkWindowSettings.xml", true, true);
+            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(window, "HostLinkWindowSettings.xml", true, true);
 
-            Ga4TrackerHelper.AttachGATrakcingToWindow(Window, true);
-            var dialogResult = Window.ShowDialog();
+            Ga4TrackerHelper.AttachGATrakcingToWindow(window, true);
+            var dialogResult = window.ShowDialog();
             if (dialogResult.HasValue && dialogResult.Value == true)
             {
-                Result = Result.Succeeded;
+                result = Result.Succeeded;
             }
 
-            return Result;
+            return result;
         }
 
         /// <summary>
@@ -98,29 +98,29 @@ namespace JaldaTor.Revit.ReinforcementTools
         public static Result ShowColumnLinkWindow(UIDocument uiDoc, string windowTitle, System.Func<Document, StructuralType, RebarHostTypesConfig> getLinkInfoCallback)
         {
 
-            Result Result = Result.Failed;
+            Result result = Result.Failed;
 
-            StructuralType selType = StructuralType.Column;
-            var shareParamInfo = getLinkInfoCallback(uiDoc.Document, selType);
+            StructuralType structuralType = StructuralType.Column;
+            var hostTypesConfig = getLinkInfoCallback(uiDoc.Document, structuralType);
             var selectedElements = SelectionUtils.GetElementsFromSelection(uiDoc);
             RebarHost.ViewModel.RebarHostAndConfigInfoVM selectedLinkTypeinfo = null;
 
             if (selectedElements.Count > 0 && selectedElements[0] is FamilyInstance)
-                selectedLinkTypeinfo = shareParamInfo.FindInConfig(selectedElements[0] as FamilyInstance);
+                selectedLinkTypeinfo = hostTypesConfig.FindInConfig(selectedElements[0] as FamilyInstance);
 
-            LinkWindow Window = new LinkWindow(shareParamInfo, selectedLinkTypeinfo);
-            Window.SetTitle(windowTitle);
+            LinkWindow window = new LinkWindow(hostTypesConfig, selectedLinkTypeinfo);
+            window.SetTitle(windowTitle);
 
-            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(Window, "HostLinkWindowSettings.xml", true, true);
+            ConfigurabelWindowSettingsAutomatic.BindWindowSettingsToFile(window, "HostLinkWindowSettings.xml", true, true);
 
-            Ga4TrackerHelper.AttachGATrakcingToWindow(Window, true);
-            var dialogResult = Window.ShowDialog();
+            Ga4TrackerHelper.AttachGATrakcingToWindow(window, true);
+            var dialogResult = window.ShowDialog();
             if (dialogResult.HasValue && dialogResult.Value == true)
             {
-                Result = Result.Succeeded;
+                result = Result.Succeeded;
             }
 
-            return Result;
+            return result;
         }
     }
 

@@ -38,7 +38,7 @@ namespace JaldaTor.Tests
         {
             var configuration = new CustomConfigBaseBase();
             var observed = new ObservableCollection<CustomJoinItemWithType>();
-            observed.CollectionChanged += new WallReinforcementTreeWindowVm.Temp(configuration).CollectionChanged;
+            observed.CollectionChanged += new WallReinforcementTreeWindowVm.ItemsMirror(configuration).CollectionChanged;
             foreach (var name in new[] { "a", "b", "c", "d" })
                 observed.Add(new CustomJoinItemWithType { TypeDefinition = new SerializedTypeByDepth { TypeName = name } });
             observed.Insert(0, new CustomJoinItemWithType { TypeDefinition = new SerializedTypeByDepth { TypeName = "e" } });

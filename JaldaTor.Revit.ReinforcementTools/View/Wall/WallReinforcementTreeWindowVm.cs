@@ -269,17 +269,17 @@ namespace JaldaTor.Revit.ReinforcementTools.View.Wall
         /// wrapped configuration. Both lists must start in step, index for index, because removals
         /// go by position.
         /// </summary>
-        public class Temp
+        public class ItemsMirror
         {
 
-            private CustomConfigBaseBase _from;
+            private CustomConfigBaseBase _configuration;
 
             /// <summary>
             /// Holds the target configuration whose Items list receives the mirrored changes.
             /// </summary>
-            public Temp(CustomConfigBaseBase from)
+            public ItemsMirror(CustomConfigBaseBase configuration)
             {
-                _from = from;
+                _configuration = configuration;
             }
 
             /// <summary>
@@ -295,7 +295,7 @@ namespace JaldaTor.Revit.ReinforcementTools.View.Wall
                         // Each new item is wrapped in a CustomItemInConfig and appended to the
                         // end, whatever index the source used. An item that is not a
                         // CustomJoinItemWithType reaches the wrapper as null.
-                        _from.Items.Add(new CustomItemInConfig(newItem as CustomJoinItemWithType));
+                        _configuration.Items.Add(new CustomItemInConfig(newItem as CustomJoinItemWithType));
                     }
                 }
 
@@ -306,7 +306,7 @@ namespace JaldaTor.Revit.ReinforcementTools.View.Wall
                         // Removing at the same start index once per old item clears a contiguous
                         // block. For example, with OldStartingIndex 2 and three old items, index 2
                         // is removed three times, which drops the original items 2, 3 and 4.
-                        _from.Items.RemoveAt(e.OldStartingIndex);
+                        _configuration.Items.RemoveAt(e.OldStartingIndex);
                     }
                 }
             }
