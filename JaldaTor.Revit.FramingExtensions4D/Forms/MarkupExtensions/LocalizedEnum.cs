@@ -20,10 +20,10 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.MarkupExtensions
             {
                 // GetField by the value's name only finds a declared member; a combined flags
                 // value or an undefined number gives null, so it falls through to an empty string.
-                FieldInfo fnAttribute = enumValue.GetType().GetField(enumValue.ToString());
-                if (fnAttribute != null)
+                FieldInfo field = enumValue.GetType().GetField(enumValue.ToString());
+                if (field != null)
                 {
-                    Wpf.Extensions.Attributes.LocalizationKeyAttribute[] attributes = (Wpf.Extensions.Attributes.LocalizationKeyAttribute[])fnAttribute.GetCustomAttributes(typeof(Wpf.Extensions.Attributes.LocalizationKeyAttribute), false);
+                    Wpf.Extensions.Attributes.LocalizationKeyAttribute[] attributes = (Wpf.Extensions.Attributes.LocalizationKeyAttribute[])field.GetCustomAttributes(typeof(Wpf.Extensions.Attributes.LocalizationKeyAttribute), false);
                     if (attributes.Any())
                     {
                         // Only the first key attribute is used; the lookup passes the attribute's
@@ -31,7 +31,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Forms.MarkupExtensions
                         return attributes[0].GetLocalizedString((key, defaultValue) => LocalizationUtils.GetValueFromFramingExtensions4dResources(key, defaultValue));
                     }
 
-                    LocalizedAttribute[] attributesOld = (LocalizedAttribute[])fnAttribute.GetCustomAttributes(typeof(LocalizedAttribute), false);
+                    LocalizedAttribute[] attributesOld = (LocalizedAttribute[])field.GetCustomAttributes(typeof(LocalizedAttribute), false);
                     // An empty old description is skipped so the result stays empty rather than
                     // null.
                     if (attributesOld.Length > 0 && !string.IsNullOrEmpty(attributesOld[0].Description))

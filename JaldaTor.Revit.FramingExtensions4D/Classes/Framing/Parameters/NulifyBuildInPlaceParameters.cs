@@ -33,13 +33,12 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Parameters
         private List<FamilyInstance> GetBeamsToNulify()
         {
             // Only stud types named here are reset.
-            List<FamilyInstance> studElements =  _frame.GetBeams(_doc, new List<StudType>
+            return _frame.GetBeams(_doc, new List<StudType>
             {
                 StudType.VerticalStud, StudType.RidgeStud, StudType.TopCover,
                 StudType.BottomPad, StudType.TopCrippleStud, StudType.TopCrippleRidgeStud,
                 StudType.BottomCripleStud, StudType.BottomTrimmerStud, StudType.TopTrimmerStud
             }, null);
-            return studElements;
         }
     }
 }

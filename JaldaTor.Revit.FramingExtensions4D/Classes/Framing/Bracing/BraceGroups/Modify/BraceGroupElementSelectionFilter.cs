@@ -26,7 +26,7 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
             // Primero, se verifica que el elemento sea un montante (según el filtro original)
             if (_studFilter.AllowElement(elem))
             {
-                // Any exception while resolving the frame or group rejects the element instead of
+                // Any exception while resolving the frame or segment rejects the element instead of
                 // interrupting the pick.
                 try
                 {
@@ -35,8 +35,8 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
                     if (frame != null && frame.CommonWallFrameInfo != null)
                     {
                         // Verificamos si el UniqueId del elemento está asociado a algún segmento de arriostramiento
-                        var group = frame.FindBracingGroupSegmentByBeamUid(elem.UniqueId);
-                        return group != null; // Solo se permite si pertenece a un bracing group
+                        var segment = frame.FindBracingGroupSegmentByBeamUid(elem.UniqueId);
+                        return segment != null; // Solo se permite si pertenece a un bracing group
                     }
                 }
                 catch { }
