@@ -38,9 +38,9 @@ public class PointBasedFaceOrHostedFilterComboboxVm : ComboBoxVm<PointFaceOrHost
         // shown in the dropdown.
         AvailableItems = new System.Collections.ObjectModel.ObservableCollection<DisplayModel<PointFaceOrHostBasedFilter>>
                          {
-                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.AllMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlogablAll), PointFaceOrHostBasedFilter.AllMembers),
-                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.OnlyFaceBasedMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlogablOnlyFacebased), PointFaceOrHostBasedFilter.OnlyFaceBasedMembers),
-                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.OnlyHostedMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlogablOnlyHosted), PointFaceOrHostBasedFilter.OnlyHostedMembers)
+                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.AllMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlobalCaptionAll), PointFaceOrHostBasedFilter.AllMembers),
+                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.OnlyFaceBasedMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlobalCaptionOnlyFacebased), PointFaceOrHostBasedFilter.OnlyFaceBasedMembers),
+                             new DisplayModel<PointFaceOrHostBasedFilter>(PointFaceOrHostBasedFilter.OnlyHostedMembers.ToString(), Localization.GetString(Constants.Localization.Keys.GlobalCaptionOnlyHosted), PointFaceOrHostBasedFilter.OnlyHostedMembers)
 
                          };
     }

@@ -7,9 +7,9 @@ namespace JaldaTor.Revit.DimensionGenerator.Common.Utils.LocalizationUtils
             /// <summary>Keys of shared texts.</summary>
             public static class Keys
             {
-                public const string GlogablAll = "globalCaptionAll";
-                public const string GlogablOnlyFacebased = "globalCaptionOnlyFacebased";
-                public const string GlogablOnlyHosted = "globalCaptionOnlyHosted";
+                public const string GlobalCaptionAll = "globalCaptionAll";
+                public const string GlobalCaptionOnlyFacebased = "globalCaptionOnlyFacebased";
+                public const string GlobalCaptionOnlyHosted = "globalCaptionOnlyHosted";
             }
         }
     }
