@@ -25,10 +25,10 @@ namespace JaldaTor.Example
             SmartDetailHostPick();
         }
 
-        // 009-W: during a pick Revit asks AvailableHostsFilter about each element.
+        // During a pick Revit asks AvailableHostsFilter about each element.
         static void SmartDetailHostPick()
         {
-            Console.WriteLine("009-W AvailableHostsFilter (Details)");
+            Console.WriteLine("AvailableHostsFilter (Details)");
             var doc = new Document();
             new Element(doc) { Name = "Beam", Category = new Category(BuiltInCategory.OST_StructuralFraming, "Structural Framing") };
             new Element(doc) { Name = "Wall", Category = new Category(BuiltInCategory.OST_Walls, "Walls") };
@@ -38,10 +38,10 @@ namespace JaldaTor.Example
                 Console.WriteLine("  " + element.Name + ": " + (filter.AllowElement(element) ? "allowed" : "refused"));
         }
 
-        // 009-I: Revit raises the external event and calls its handler with the UIApplication.
+        // Revit raises the external event and calls its handler with the UIApplication.
         static void AdditionalDetailsEvent()
         {
-            Console.WriteLine("009-I AdditionalDetailsServiceSelectAndInsertEventHandler");
+            Console.WriteLine("AdditionalDetailsServiceSelectAndInsertEventHandler");
             var doc = new Document();
             var beam = new Element(doc) { Name = "Beam", Location = new LocationCurve(Line.CreateBound(XYZ.Zero, new XYZ(4, 0, 0))) };
             var uiDocument = new UIDocument(doc);
@@ -60,10 +60,10 @@ namespace JaldaTor.Example
             public bool AllowReference(Reference reference, XYZ position) => true;
         }
 
-        // 009-J: during a pick Revit asks the selection filter about each element under the cursor.
+        // During a pick Revit asks the selection filter about each element under the cursor.
         static void BraceGroupPick()
         {
-            Console.WriteLine("009-J BraceGroupElementSelectionFilter");
+            Console.WriteLine("BraceGroupElementSelectionFilter");
             var doc = new Document();
             var wall = new Element(doc) { Name = "Wall" };
             var frame = new TotalFrame { HostUniqueId = wall.UniqueId, CommonWallFrameInfo = new CommonWallFrameInfo() };
@@ -83,10 +83,10 @@ namespace JaldaTor.Example
                 Console.WriteLine("  " + element.Name + ": " + (filter.AllowElement(element) ? "allowed" : "refused"));
         }
 
-        // 006-D: Revit hands the failures of a transaction to the preprocessor.
+        // Revit hands the failures of a transaction to the preprocessor.
         static void FailurePreprocessing()
         {
-            Console.WriteLine("006-D CantReplaceWarningSwallower");
+            Console.WriteLine("CantReplaceWarningSwallower");
             var ordinary = new FailureDefinitionId(Guid.NewGuid());
             var attempted = new[] { FailureResolutionType.Default, FailureResolutionType.DeleteElements, FailureResolutionType.FixElements };
             var failures = new[]

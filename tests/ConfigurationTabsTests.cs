@@ -43,7 +43,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009R_ConfigurationTabs()
+        public void ConfigurationTabs()
         {
             Localization.Language = "en";
             var tab = new ConnectionTabProvider();
@@ -86,7 +86,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009V_SmartDetailHosts()
+        public void SmartDetailHosts()
         {
             var doc = new Document();
             var hostElement = new ElementOrLinkedElement(new Element(doc));
@@ -110,7 +110,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009W_AvailableHostsFilter()
+        public void AvailableHostsFilter()
         {
             var doc = new Document();
             var beam = new Element(doc) { Category = new Category(BuiltInCategory.OST_StructuralFraming, "Structural Framing") };
@@ -133,7 +133,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009Y_MarkupExtensions()
+        public void MarkupExtensions()
         {
             Localization.Language = "en";
             var translation = new SmartDetailsAndMepTranslationExtension("missingKey", "Hangers") { Prefix = "[", Postfix = "]" };

@@ -31,7 +31,7 @@ namespace JaldaTor.Tests
         static Line L(double x0, double y0, double x1, double y1) => Line.CreateBound(new XYZ(x0, y0, 0), new XYZ(x1, y1, 0));
 
         [Fact]
-        public void Job002A_MenuItemIdentity()
+        public void MenuItemIdentity()
         {
             Localization.Language = "en";
             var a = MenuItemIdentification.Create("A", "uid", 1);
@@ -44,7 +44,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job004A_CutsPrecollectorEmpty()
+        public void CutsPrecollectorEmpty()
         {
             var collector = new CutsPrecollectorEmpty();
             Assert.Empty(collector.CollectPossibleCuts(null, null));
@@ -54,7 +54,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job006A_RadiatorSymbolInfoToString()
+        public void RadiatorSymbolInfoToString()
         {
             var symbol = new FamilySymbol(new Document());
             var info = new RadiatorSymbolInfo(symbol, 1500, 2);
@@ -62,7 +62,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job006B_GroupFieldTranslation()
+        public void GroupFieldTranslation()
         {
             Localization.Language = "en";
             Assert.Equal("Identity Data", ListViewFieldsTranslation.TranslateGroupField("Identity Data"));
@@ -78,7 +78,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job006C_ListViewRowsBackToFirstOrder()
+        public void ListViewRowsBackToFirstOrder()
         {
             var rows = new List<ListViewFieldsOrderListClass>
             {
@@ -91,7 +91,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job006D_FailurePreprocessing()
+        public void FailurePreprocessing()
         {
             var other = new FailureDefinitionId(Guid.NewGuid());
             FailureProcessingResult Run(params FailureMessageAccessor[] messages) =>
@@ -114,7 +114,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job007A_ParallelLinesDirectionEquality()
+        public void ParallelLinesDirectionEquality()
         {
             var comparer = new ParallelLinesDirectionEqualityComparer();
             var line = L(0, 0, 2, 1);
@@ -129,7 +129,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job007B_MeasurementBase()
+        public void MeasurementBase()
         {
             var measurement = new MeasurementBase { MeasureLine = L(0, 0, 3, 0) };
             Assert.Equal(0, measurement.References.Size);
@@ -143,7 +143,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job012A_GetMax()
+        public void GetMax()
         {
             var items = new[] { ("a", 1), ("b", 3), ("c", 3), ("d", 2) };
             Assert.Equal("b", items.GetMax(i => i.Item2).Item1);
@@ -151,7 +151,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job014A_LineComparer()
+        public void LineComparer()
         {
             var comparer = new LineComparer();
             Assert.True(comparer.Equals(L(0, 0, 1, 1), L(0, 0, 1, 1)));
@@ -161,7 +161,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job015A_InsertedElementData()
+        public void InsertedElementData()
         {
             var document = new Document();
             var host = new Element(document);
@@ -176,7 +176,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job017A_SmartBrowserMui()
+        public void SmartBrowserMuiTexts()
         {
             Localization.Language = "en";
             // The test assembly's own texts are not SmartBrowserMui's.
@@ -203,7 +203,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job018A_Swap()
+        public void Swap()
         {
             var left = "l";
             var right = "r";
@@ -212,7 +212,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job019A_LocalizedAttributeDescription()
+        public void LocalizedAttributeDescription()
         {
             Localization.Language = "en";
             Assert.Equal("<Label text>", new LocalizedAttributeSplitExtensions("testLabel", "x", "<", ">").Description);
@@ -220,7 +220,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job021A_AvailableThemeResources()
+        public void AvailableThemeResources()
         {
             var themes = new AvailableThemeResources();
             Assert.IsType<CommonTheme>(themes.CommonResources);

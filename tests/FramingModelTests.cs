@@ -68,7 +68,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009A_FrameConfigurationBase()
+        public void FrameConfigurationBaseRoundTrip()
         {
             var configuration = new FrameConfigurationBase("Exterior", "g-1", Config.ConfigurationType.Floor, (int)StructuralMaterialType.Steel, "Shown");
             var serializer = new XmlSerializer(typeof(FrameConfigurationBase));
@@ -85,7 +85,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009C_CncCaptionsAndPositions()
+        public void CncCaptionsAndPositions()
         {
             Localization.Language = "en";
             Assert.Equal("Vertical Nailers", MarkingLayerType.VerticalNailers_Nr1.GetCaption());
@@ -101,7 +101,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009D_StudsFilterNeverNull()
+        public void StudsFilterNeverNull()
         {
             var configuration = new PlatesToStudsNailingConfiguration();
             Assert.NotNull(configuration.StudsFilter);
@@ -110,7 +110,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009E_ConfigurationNamingNotifies()
+        public void ConfigurationNamingNotifies()
         {
             var naming = new ConfigurationNaming("old");
             var changed = new List<string>();
@@ -121,7 +121,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009F_OriginalTypeInfoNotFound()
+        public void OriginalTypeInfoNotFound()
         {
             var common = new CommonTypeInfoBase { TypeName = "2x4", TypeFamilyName = "Stud", TypeUID = "u", Width = 1, Depth = 2 };
             var info = new OriginalTypeInfoNotFoundInCurrentProject(common);
@@ -136,7 +136,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009G_RuleParameterProviders()
+        public void RuleParameterProviders()
         {
             var owned = new HashSet<string> { "a" };
             Func<string, bool> belongs = owned.Contains;
@@ -154,7 +154,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009H_HorizontalAdditionalNogging()
+        public void HorizontalAdditionalNogging()
         {
             var frame = new TotalFrame { ConfigurationType = Config.ConfigurationType.Floor, CommonWallFrameInfo = new CommonWallFrameInfo() };
             frame.CommonWallFrameInfo.ToolsSettings.EnableFormulasForWoodElements = true;
@@ -170,7 +170,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009I_AdditionalDetailsEventHandler()
+        public void AdditionalDetailsEventHandler()
         {
             var doc = new Document();
             var picked = new Element(doc) { Location = new LocationCurve(L(P(0, 0, 0), P(4, 0, 0))) };
@@ -199,7 +199,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009J_BraceGroupElementSelectionFilter()
+        public void BraceGroupElementSelectionFilter()
         {
             var doc = new Document();
             var (host, frame, beams) = Frame(doc, (StudType.VerticalStud, L(P(0, 0, 0), P(0, 0, 3))), (StudType.VerticalStud, L(P(1, 0, 0), P(1, 0, 3))));
@@ -220,7 +220,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009K_VerticalFreeNoggingMainFrameLines()
+        public void VerticalFreeNoggingMainFrameLines()
         {
             var doc = new Document();
             var (host, frame, beams) = Frame(doc,
@@ -248,7 +248,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009L_NulifyBuildInPlace()
+        public void NulifyBuildInPlace()
         {
             var doc = new Document();
             var line = L(P(0, 0, 0), P(0, 0, 3));
@@ -261,7 +261,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009M_StudsValidatorPlates()
+        public void StudsValidatorPlates()
         {
             Assert.IsType<StudsCreatorCustom>(StudCreatorFactory.Create(new WallFramingManager(), new FrameBoxes()));
             Assert.True(new EmptyValidator().IsCurveValidForFrame(null));
@@ -277,7 +277,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009N_LibraryPathSetAsFirst()
+        public void LibraryPathSetAsFirst()
         {
             var key = ConfigAppDomain.GetComponentDisplayName() + " " + GLOBAL_PARAMETERS.CONF_PREFIX;
             var app = new Application();
@@ -293,7 +293,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009O_LeftRightSetters()
+        public void LeftRightSetters()
         {
             Assert.IsType<EmptyLeftRightSetter>(LeftRightSetterFactory.Create(true, false, XYZ.BasisZ, true, false, true));
             Assert.IsType<EmptyLeftRightSetter>(LeftRightSetterFactory.Create(true, false, XYZ.BasisZ, false, false, false));
@@ -322,7 +322,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009P_ViewNamesAndLocalization()
+        public void ViewNamesAndLocalization()
         {
             Localization.Language = "en";
             var doc = new Document();
@@ -349,7 +349,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job009Q_SelectedElementsForAssembly()
+        public void SelectedElementsForAssembly()
         {
             Localization.Language = "en";
             var selected = new SelectedElementsForAssembly { EmptyMarkCount = 1, ValidCount = 0 };

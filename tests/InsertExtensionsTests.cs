@@ -17,7 +17,7 @@ namespace JaldaTor.Tests
         static Line L(double x0, double y0, double x1, double y1) => Line.CreateBound(P(x0, y0), P(x1, y1));
 
         [Fact]
-        public void Job010A_EndConnectionChecker()
+        public void EndConnectionChecker()
         {
             var checker = new EndConnectionChecker();
             var main = L(0, 0, 4, 0);
@@ -53,7 +53,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job010B_CachedIntersectionFinder()
+        public void CachedIntersectionFinder()
         {
             var document = new Document();
             var crossing = new Element(document) { Location = new LocationCurve(L(2, -1, 2, 1)) };

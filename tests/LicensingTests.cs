@@ -15,7 +15,7 @@ namespace JaldaTor.Tests
         const string Warning = "You don't have a license for this feature. Please check your Licensing Status.";
 
         [Fact]
-        public void Job005A_LicenceProtectedLaunch()
+        public void LicenceProtectedLaunch()
         {
             var ran = 0;
             var shown = Dialogs.Closing(() =>
@@ -31,7 +31,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job005A_NullAndFailingTools()
+        public void NullAndFailingTools()
         {
             var shown = Dialogs.Closing(() =>
             {
@@ -53,7 +53,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job005A_EachCheckAsksForItsOwnFeature()
+        public void EachCheckAsksForItsOwnFeature()
         {
             var checks = typeof(Licenses).GetMethods(BindingFlags.Public | BindingFlags.Static)
                 .Where(m => m.Name.StartsWith("CheckFor") && m.Name.EndsWith("License") && m.GetParameters().Length == 0)
@@ -68,7 +68,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job005B_DistributorConfiguration()
+        public void DistributorConfiguration()
         {
             var path = Path.GetTempFileName();
             try

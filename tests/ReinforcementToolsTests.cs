@@ -13,7 +13,7 @@ namespace JaldaTor.Tests
     public class ReinforcementToolsTests
     {
         [Fact]
-        public void Job011C_CustomItemInConfig()
+        public void CustomItemInConfig()
         {
             var joinItem = new ItemInConfigPreviewVM();
             var source = new CustomItemInConfig { TypeDefinition = new SerializedTypeByDepth { TypeName = "Bar 12", Depth = 12 }, JoinItemDefinition = joinItem };
@@ -34,7 +34,7 @@ namespace JaldaTor.Tests
         }
 
         [Fact]
-        public void Job011E_TempMirrorsAddAndRemove()
+        public void TempMirrorsAddAndRemove()
         {
             var configuration = new CustomConfigBaseBase();
             var observed = new ObservableCollection<CustomJoinItemWithType>();
