@@ -17,7 +17,7 @@ public static class TreeConfigWindowHelper
 
         var partConfigTemplateDictionary = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\View\\TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var customJoinVmTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Joins\\CustomFramingJoins\\ViewModel\\CustomJoinVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        var hipValleyReferenceInput = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Roof\\HipValley\\HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
+        var hipValleyTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Roof\\HipValley\\HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var framingDimensioningTabTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Forms\\FramingDimensioning\\UI\\Resources\\TemplateResources\\TabTemplates.xaml", UriKind.RelativeOrAbsolute) };
         var markingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\CNC\\MarkingConfig\\Templates.xaml", UriKind.RelativeOrAbsolute) };
         var numberingTemplates = new ResourceDictionary() { Source = new Uri("pack://application:,,,/JaldaTor.Revit.FramingExtensions4D;component\\Classes\\Mark\\NumberingSetup\\View\\NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
@@ -35,7 +35,7 @@ public static class TreeConfigWindowHelper
         window.Resources.MergedDictionaries.Add(configTemplateDictionary);
         window.Resources.MergedDictionaries.Add(partConfigTemplateDictionary);
         window.Resources.MergedDictionaries.Add(customJoinVmTemplates);
-        window.Resources.MergedDictionaries.Add(hipValleyReferenceInput);
+        window.Resources.MergedDictionaries.Add(hipValleyTemplates);
         window.Resources.MergedDictionaries.Add(framingDimensioningTabTemplates);
         window.Resources.MergedDictionaries.Add(markingTemplates);
         window.Resources.MergedDictionaries.Add(numberingTemplates);

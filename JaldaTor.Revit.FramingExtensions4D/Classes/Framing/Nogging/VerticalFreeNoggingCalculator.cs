@@ -33,11 +33,11 @@ namespace JaldaTor.Revit.FramingExtensions4D.Classes.Framing.Nogging
                 {
                     // Settings always come from the current frame, even when the lines are taken
                     // from the main frame, so both cases use this frame's saved layout.
-                    var settingsManagerFromInfo = _frame.VerticalFreeNoggingManager.Settings.Settings as
+                    var freeNoggingInfo = _frame.VerticalFreeNoggingManager.Settings.Settings as
                         VerticalFreeNogingInfo;
-                    if (settingsManagerFromInfo != null)
+                    if (freeNoggingInfo != null)
                     {
-                        FetchVerticalLinesAndBeamsSettings settingsLinesFetch = settingsManagerFromInfo.Settings;
+                        FetchVerticalLinesAndBeamsSettings settingsLinesFetch = freeNoggingInfo.Settings;
                         // Forces built-in-place elements to be included no matter what the saved
                         // setting holds; this overwrites the flag on the settings object read
                         // above.
