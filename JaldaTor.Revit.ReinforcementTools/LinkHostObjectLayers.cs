@@ -53,8 +53,7 @@ namespace JaldaTor.Revit.ReinforcementTools
             }
 
             // The framing form is refreshed whether or not the dialog was confirmed.
-            var framingsCoordinator = FramingServices.MultiHostFramingService;
-            framingsCoordinator.RefreshCheckFreamingsForm(uiDoc.Document);
+            FramingServices.MultiHostFramingService.RefreshCheckFreamingsForm(uiDoc.Document);
             return result;
 
         }

@@ -14,13 +14,13 @@ public static class TreeConfigWindowHelperRebar
     /// </summary>
     public static void SetWallTemplateDictionaries(TreeConfigMainWindow window)
     {
-        ResourceDictionary ModificatorResDictionary;
+        ResourceDictionary tabTemplates;
 
         // The pack URI points into this assembly's component resources, so the XAML must be built
         // into it as a Resource at this path.
-        ModificatorResDictionary = new ResourceDictionary()
+        tabTemplates = new ResourceDictionary()
         { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Wall\\WallReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
 
 
     }
@@ -30,11 +30,11 @@ public static class TreeConfigWindowHelperRebar
     /// </summary>
     public static void SetBeamTemplateDictionaries(TreeConfigMainWindow window)
     {
-        ResourceDictionary ModificatorResDictionary;
+        ResourceDictionary tabTemplates;
 
-        ModificatorResDictionary = new ResourceDictionary()
+        tabTemplates = new ResourceDictionary()
         { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Beam\\BeamReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
 
     }
 
@@ -43,11 +43,11 @@ public static class TreeConfigWindowHelperRebar
     /// </summary>
     public static void SetColumnTemplateDictionaries(TreeConfigMainWindow window)
     {
-        ResourceDictionary ModificatorResDictionary;
+        ResourceDictionary tabTemplates;
 
-        ModificatorResDictionary = new ResourceDictionary()
+        tabTemplates = new ResourceDictionary()
         { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Column\\ColumnReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
 
 
     }
@@ -57,11 +57,11 @@ public static class TreeConfigWindowHelperRebar
     /// </summary>
     public static void SetAdditionalTemplateDictionaries(TreeConfigMainWindow window)
     {
-        ResourceDictionary ModificatorResDictionary;
+        ResourceDictionary tabTemplates;
 
-        ModificatorResDictionary = new ResourceDictionary()
+        tabTemplates = new ResourceDictionary()
         { Source = new Uri("pack://application:,,,/JaldaTor.Revit.ReinforcementTools;component\\View\\Additional\\AdditionalReinforcementTabTemplates.xaml", UriKind.RelativeOrAbsolute) };
-        window.Resources.MergedDictionaries.Add(ModificatorResDictionary);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
 
 
     }
